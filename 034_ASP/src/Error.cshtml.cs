@@ -14,16 +14,11 @@ namespace ASP
     using System.Web.UI;
     using NCMonitorMVC;
     using NCMonitorMVC.Models;
-    using ZALMELIX;
-    using MvcApplication1;
-    using MvcApplication1.Models;
     
     #line 1 "..\..\Views\Shared\Error.cshtml"
-using NCMonitorMVC.Classes;
     
     #line default
     #line hidden
-    using ZALMELIX.Account.Models;
     
     [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Mvc.Razor", "4.0.0.0")]

@@ -7,10 +7,6 @@ namespace ASP
     using System.Web.Mvc.Html;
     using System.Web.Optimization;
     using System.Web.Routing;
-    using Microsoft.AspNet.Identity;
-    using Owin;
-    using Microsoft.AspNet.Identity.Owin;
-    using Microsoft.Owin.Security;
     using NCMonitorMVC;
     using NCMonitorMVC.Models;
     using NCMonitorMVC.Resources;

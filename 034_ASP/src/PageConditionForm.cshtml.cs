@@ -14,7 +14,6 @@ namespace ASP
     using System.Web.Routing;
     using System.Web.Security;
     using System.Web.UI;
-    using Microsoft.AspNet.Identity;
     using NCMonitorMVC.Models;
     using NCMonitorMVC.Resources;
 

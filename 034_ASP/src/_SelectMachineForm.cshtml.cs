@@ -20,10 +20,6 @@ namespace ASP
     
     #line default
     #line hidden
-    using Microsoft.AspNet.Identity;
-    using Owin;
-    using Microsoft.AspNet.Identity.Owin;
-    using Microsoft.Owin.Security;
     using NCMonitorMVC;
     using NCMonitorMVC.Models;
     

@@ -45,12 +45,10 @@ using System.Web.Profile;
 using System;
 using System.Web.Mvc;
 using System.Web.Mvc.Ajax;
+using System.Web.Mvc.Html;
 using NCMonitorMVC;
 using NCMonitorMVC.Resources;
-using NCMonitor.Query;
-using NCMonitor.Resources;
 #line 2 "..\..\Views\PageCondition\Index.cshtml"
-using NCMonitor.Controllers;
 
 #line default
 #line hidden

@@ -35,8 +35,6 @@ namespace ASP
     
     #line default
     #line hidden
-    using WebMatrix.Data;
-    using WebMatrix.WebData;
     
     /// <summary>
     /// The attribute binds this class to the view path given, which is how the view engine finds it

@@ -5,7 +5,6 @@
 namespace __ASP
 {
     #line 1 ".../App_global.asax"
-    using Dralenix_Learning_03;
     
     #line default
     #line hidden

@@ -6,7 +6,6 @@ namespace __ASP {
     [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
     [System.Runtime.CompilerServices.CompilationRelaxationsAttribute(8)]
     [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    [System.Runtime.CompilerServices.RuntimeCompatibilityAttribute()]
     internal class FastObjectFactory_app_web_djb0umao {
         
         private FastObjectFactory_app_web_djb0umao() {
