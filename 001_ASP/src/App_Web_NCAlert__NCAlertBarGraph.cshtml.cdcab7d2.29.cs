@@ -17,7 +17,6 @@ namespace ASP {
     using System.Web.Mvc;
     using System.Web.Mvc.Ajax;
     using System.Web.WebPages;
-    using StackExchange.Profiling;
     using Microsoft.CSharp.RuntimeBinder;
 
     [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]

@@ -14,6 +14,7 @@ namespace ASP {
     using System.Web.Helpers;
     using System.Web.Mvc;
     using System.Web.Mvc.Ajax;
+    using System.Web.Mvc.Html;
     using System.Web.UI;
     using System.Web.WebPages;
     
@@ -188,7 +189,7 @@ WriteLiteral(";\r\n    $(\'#tableButton\').click(function () {\r\n        $(\'#r
 "(\'#re_dd\').show();\r\n    });\r\n    $(\'#pieTimeButton\').click(function () {\r\n        $(\'#c" +
 "ountUnit\').val(10000000);\r\n        $(\'#re_dd\').show();\r\n    });\r\n    $(\'#barCountButton\')" +
 ".click(function () {\r\n        $(\'#countUnit\').val(0);\r\n        $(\'#re_dd\').show();\r\n    " +
-"});\r\n    $(\'#timeFlag\').change(function () {\r\n        $.ajax({\r\n            url: \'/Nc" +
+"});\r\n    $(\'#timeFlag\').change(function () {\r\n        $.ajax({\r\n            url: \'/NC" +
 "Alert/NCAlertTable\',\r\n            type: \"POST\",\r\n            contentType: \'application/jso" +
 "n; charset=utf-8\',\r\n            data: JSON.stringify({\r\n                formtype: model,\r\n  " +
 "              selected_filter: $(\'#timeFlag option:selected\').val()\r\n            }),\r\n  " +
@@ -202,7 +203,7 @@ WriteLiteral(";\r\n    $(\'#tableButton\').click(function () {\r\n        $(\'#r
 "         type: \"POST\",\r\n                    contentType: \'application/json; charset=utf-8\'," +
 "\r\n                    data: JSON.stringify({ ncError: data }),\r\n                    dataT" +
 "ype: \"json\",\r\n                    success: function (saveReturnValue) {\r\n                " +
-"        $(\'#result\').empty().html(saveReturnValue);\r\n                    },\r\n               " +
+"        $(\'#results\').empty().html(saveReturnValue);\r\n                    },\r\n               " +
 "     error: function (XMLHttpRequest, textStatus, errorThrown) {\r\n                        al" +
 "ert(\'NG2\');\r\n                    }\r\n                });\r\n            }\r\n        });\r\n    }" +
 ");\r\n</script>\r\n</body>\r\n</html>");

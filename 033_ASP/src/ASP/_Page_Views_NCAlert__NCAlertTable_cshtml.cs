@@ -11,6 +11,7 @@ namespace ASP {
     using System.Web.Helpers;
     using System.Web.Mvc;
     using System.Web.Mvc.Ajax;
+    using System.Web.Mvc.Html;
     using System.Web.UI;
     using System.Web.WebPages;
     using NCMonitorMVC.Models;
@@ -69,7 +70,7 @@ WriteLiteral(">\r\n                        ");
 
 #line default
 #line hidden
-WriteLiteral("\r\n                    </th>\r\n                </tr>\r\n            </theader>\r" +
+WriteLiteral("\r\n                    </th>\r\n                </tr>\r\n            </thead>\r" +
 "\n            <tbody>\r\n                ");
 
             
