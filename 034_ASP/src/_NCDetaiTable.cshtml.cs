@@ -11,8 +11,6 @@ namespace ASP
     using NCMonitorMVC.Models;
     using NCMonitorMVC.Resources;
     using NCMonitorMVC.Controllers;
-    using smoosc;
-    using smooss;
     using System.Web.Optimization;
     using System.Web.Mvc.Ajax;
     using System.Web.Mvc.Html;

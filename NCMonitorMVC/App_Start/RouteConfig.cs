@@ -9,7 +9,7 @@ namespace NCMonitorMVC
         {
             routes.IgnoreRoute("{resource}.axd/{*pathInfo}");
             routes.MapRoute("Default", "{controller}/{action}/{id}",
-                new { controller = "PageCondition", action = "Index", id = UrlParameter.Optional });
+                new { controller = "NCList", action = "Index", id = UrlParameter.Optional });
         }
     }
 }

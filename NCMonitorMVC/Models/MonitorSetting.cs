@@ -1,0 +1,23 @@
+using System.Collections.Generic;
+using System.Linq;
+using System.Web.Mvc;
+
+namespace NCMonitorMVC.Models
+{
+    /// <summary>The display settings of the monitor pages: the one row of monitorsetting, its columns named as the ViewBag keys.</summary>
+    public static class MonitorSetting
+    {
+        public static Dictionary<string, object> Get()
+        {
+            return Db.Query("SELECT * FROM monitorsetting", r => Enumerable.Range(0, r.FieldCount).ToDictionary(r.GetName, r.GetValue)).First();
+        }
+
+        /// <summary>Every setting under its own key, and the work plan remark names as ItemName["WorkplanReserveN"].</summary>
+        public static void ToViewBag(ViewDataDictionary viewData)
+        {
+            var setting = Get();
+            foreach (var s in setting) viewData[s.Key] = s.Value;
+            viewData["ItemName"] = setting.Where(s => s.Key.StartsWith("WorkplanReserve")).ToDictionary(s => s.Key, s => (string)s.Value);
+        }
+    }
+}
