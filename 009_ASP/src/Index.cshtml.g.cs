@@ -21,32 +21,26 @@ namespace ASP {
     using System.Web.UI;
     using System.Web.WebPages;
     using NCMonitorMVC;
-    using NCMonitorMVC.AttributeFilter;
     using NCMonitorMVC.Helpers;
     using NCMonitorMVC.Models;
     using NCMonitorMVC.Resources;
     
     #line 2 "C:\Inetpub\wwwroot\NCMonitor_v141\NCMonitorMVC\Views\NCStatusRecordDayView\Index.cshtml"
-    using NCMonitorMVC.UserProfile;
     
     #line default
     #line hidden
-    using SMOOSS_i;
     
     #line 3 "C:\Inetpub\wwwroot\NCMonitor_v141\NCMonitorMVC\Views\NCStatusRecordDayView\Index.cshtml"
-    using SMOOSS_i.AttributeFilter;
     
     #line default
     #line hidden
     
     #line 4 "C:\Inetpub\wwwroot\NCMonitor_v141\NCMonitorMVC\Views\NCStatusRecordDayView\Index.cshtml"
-    using SMOOSS_i.Helpers;
     
     #line default
     #line hidden
     
     #line 5 "C:\Inetpub\wwwroot\NCMonitor_v141\NCMonitorMVC\Views\NCStatusRecordDayView\Index.cshtml"
-    using SMOOSS_i.Resources;
     
     #line default
     #line hidden
@@ -873,7 +867,7 @@ WriteLiteral("\",\r\n                    last:       \"");
 WriteLiteral("\"\r\n                }\r\n            },\r\n            displayLength: dpLen,\r\n  " +
 "          lengthMenu: [5, 7, 10, 20, 50, 100],\r\n            deferRender: true,\r\n   " +
 "         paging: true,\r\n            lengthChange: true,\r\n            searching: f" +
-"alse,\r\n            info: true,\r\n            autowidth:false,\r\n            order" +
+"alse,\r\n            info: true,\r\n            autoWidth:false,\r\n            order" +
 ": [ 11, \'asc\'],\r\n            columnDefs: [\r\n                { targets: [ 0], widt" +
 "h:  \"8%\",  orderData: [11] },\r\n                { targets: [ 1], width: \"35%\",  o" +
 "rderable: false },\r\n                { targets: [ 8, 9], visible: false },\r\n      " +

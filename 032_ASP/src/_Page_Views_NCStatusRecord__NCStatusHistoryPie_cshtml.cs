@@ -14,9 +14,7 @@ namespace ASP {
     using System.Web.Mvc.Html;
     using System.Web.Optimization;
     using System.Web.Routing;
-    using WebMatrix.Data;
     using WebGrease;
-    using SMOOSS;
     using NCMonitorMVC.Helpers;
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Pages.Generation.RazorPageGenerator", "2.0.0.0")]
@@ -110,8 +108,8 @@ WriteLiteral(@"]
             legend: { display:false },
             layout: { padding: { right: 50 } },
             tooltips: {
+                position: 'nearest',
                 callbacks: {
-                    position: 'nearest',
                     label: function (tooltipItem, data) {
                         var r = data.labels[tooltipItem.index];
                         var sum = data.datasets[0].data.reduce(add, 0);

@@ -15,9 +15,6 @@ namespace ASP
     using System.Web.UI;
     using NCMonitorMVC;
     using NCMonitorMVC.Models;
-    using ZALMELIX;
-    using MvcApplication1;
-    using MvcApplication1.Models;
     
     #line 1 "..\..\Views\Shared\_NCStatusHistoryRateBar.cshtml"
 using NCMonitorMVC.Models;
@@ -26,17 +23,14 @@ using NCMonitorMVC.Models;
     #line hidden
     
     #line 2 "..\..\Views\Shared\_NCStatusHistoryRateBar.cshtml"
-using NCMonitorMVC.Classes;
     
     #line default
     #line hidden
     
     #line 3 "..\..\Views\Shared\_NCStatusHistoryRateBar.cshtml"
-using NCMonitorMVC.Models.TableModels;
     
     #line default
     #line hidden
-    using ZALMELIX.Account.Models;
     
     [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Mvc.Razor", "4.0.0.0")]

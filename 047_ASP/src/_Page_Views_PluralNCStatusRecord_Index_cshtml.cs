@@ -24,7 +24,6 @@ namespace ASP
     #line hidden
     
     #line 3 "..\..\Views\PluralNCStatusRecord\Index.cshtml"
-    using SMOOSS;
     
     #line default
     #line hidden
@@ -379,7 +378,7 @@ Write(SharedString.DTPaginateLast);
 WriteLiteral("\"\r\n                }\r\n            },\r\n            displayLength: dpLen,\r\n      " +
 "      lengthMenu: [5, 10, 20, 50, 100],\r\n            deferRender: true,\r\n     " +
 "       paging: true,\r\n            lengthChange: true,\r\n            searching" +
-": false,\r\n            info: true,\r\n            autowidth:false,\r\n            " +
+": false,\r\n            info: true,\r\n            autoWidth:false,\r\n            " +
 "order: [0, \'asc\'],\r\n            columnDefs: [\r\n                { targets: [ 0]" +
 ", width:\" 0%\", visible: false },\r\n                { targets: [ 1], width:\" 8" +
 "%\", orderData: [1, 0] },\r\n                { targets: [ 2], width:\"35%\", visib" +

@@ -1,14 +1,11 @@
 #pragma warning disable 1591
 
 namespace ASP {
-    using BindSmoosDB2;
-    using GearsWork;
     using NCMonitorMVC.Models;
     using NCMonitorMVC.Resources;
     using System;
     using System.Data.SqlClient;
     using System.Dynamic;
-    using System.Loggers;
     using System.Security.Principal;
     using System.Transactions;
     using System.Web;
@@ -598,8 +595,8 @@ WriteLiteral(@" * 0.001;
             legend: { display: true },
             layout: { padding: { left:10, right: 10 } },
             tooltips: {
+                position: 'nearest',
                 callbacks: {
-                    position: 'nearest',
                     label: function (tooltipItem, data) {
                         var r = data.labels[tooltipItem.index];
                         var v = $.cookie('pwrcbnMode') == 1

@@ -16,7 +16,7 @@ namespace NCMonitorMVC.Helpers
         }
 
         /// <summary>The parts that the flags choose: "12/18/2026", "12/18 08:30", "08:30" ...</summary>
-        public static string DisplayDateTime2(this HtmlHelper html, DateTime dt, bool year, bool month, bool day, bool hour, bool minute)
+        public static string DisplayDateTime2(this HtmlHelper html, DateTimeOffset dt, bool year, bool month, bool day, bool hour, bool minute)
         {
             var date = string.Join("/", new[] { month ? "MM" : null, day ? "dd" : null, year ? "yyyy" : null }.WithoutNulls());
             var time = string.Join(":", new[] { hour ? "HH" : null, minute ? "mm" : null }.WithoutNulls());

@@ -220,6 +220,7 @@ namespace NCMonitorMVC.Resources
         public static string PwrConfigRight { get { return ResourceManager.GetString("PwrConfigRight", Culture); } }
         public static string PwrConveyor { get { return ResourceManager.GetString("PwrConveyor", Culture); } }
         public static string PwrDoorRock { get { return ResourceManager.GetString("PwrDoorRock", Culture); } }
+        public static string PwrEffect { get { return ResourceManager.GetString("PwrEffect", Culture); } }
         public static string PwrFan { get { return ResourceManager.GetString("PwrFan", Culture); } }
         public static string PwrGraphView { get { return ResourceManager.GetString("PwrGraphView", Culture); } }
         public static string PwrHydmtr { get { return ResourceManager.GetString("PwrHydmtr", Culture); } }
@@ -234,6 +235,8 @@ namespace NCMonitorMVC.Resources
         public static string PwrOther { get { return ResourceManager.GetString("PwrOther", Culture); } }
         public static string PwrPump { get { return ResourceManager.GetString("PwrPump", Culture); } }
         public static string PwrPump2 { get { return ResourceManager.GetString("PwrPump2", Culture); } }
+        public static string PwrReduceLeft { get { return ResourceManager.GetString("PwrReduceLeft", Culture); } }
+        public static string PwrReduceRight { get { return ResourceManager.GetString("PwrReduceRight", Culture); } }
         public static string PwrServo { get { return ResourceManager.GetString("PwrServo", Culture); } }
         public static string PwrSpdlCooler { get { return ResourceManager.GetString("PwrSpdlCooler", Culture); } }
         public static string PwrSpindle { get { return ResourceManager.GetString("PwrSpindle", Culture); } }
