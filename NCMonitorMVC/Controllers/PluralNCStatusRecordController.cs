@@ -19,7 +19,7 @@ namespace NCMonitorMVC.Controllers
             if (condition.Download)
             {
                 var header = new object[] { SharedString.McnName }.Concat(NCStatusRecord.Codes.Select(NCStatusRecord.StatusName))
-                    .Concat(new[] { SharedString.PowerConsumShort, SharedString.EmissionsShort }).ToArray();
+                    .Concat(new[] { "kWh", "kg-CO2" }).ToArray();
                 return Csv.File("PluralNCStatusRecord.csv", new[] { header }.Concat(model.Select(row =>
                 {
                     var c = row.NCStatusRecordContext;
