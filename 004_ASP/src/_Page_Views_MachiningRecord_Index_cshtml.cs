@@ -31,18 +31,14 @@ namespace ASP {
     
     
     #line 2 "..\..\Views\MachiningRecord\Index.cshtml"
-    using ZALMELIX.WebSoc.OperatingResult;
     
     #line default
     #line hidden
-    using ZALMELIX.WebSoc.OperationResultRecord;
     
     #line 1 "..\..\Views\MachiningRecord\Index.cshtml"
-    using ZALMELIX.WebSoc.ProductionHistory;
     
     #line default
     #line hidden
-    using ZALMELIX.WebSoc.ProductionHistory.Entity;
     
     #line 5 "..\..\Views\MachiningRecord\Index.cshtml"
     
@@ -50,7 +46,6 @@ namespace ASP {
     #line hidden
     
     #line 6 "..\..\Views\MachiningRecord\Index.cshtml"
-    using WebMaintenanceHelper;
     
     #line default
     #line hidden

@@ -1,5 +1,7 @@
 namespace ASP
 {
+    using System.Web.Mvc.Html;
+    using NCMonitorMVC.Helpers;
     public class _Page_Views_PluralMachiningRecord_Index_cshtml : System.Web.Mvc.WebViewPage<System.Collections.Generic.List<NCMonitorMVC.Models.MachiningRecordContext>>
     {
         public _Page_Views_PluralMachiningRecord_Index_cshtml()

@@ -21,6 +21,8 @@ namespace ASP
     
     #line default
     #line hidden
+    using Resources = NCMonitorMVC.Resources;
+    using Helpers = NCMonitorMVC.Helpers;
     using System;
     using System.Linq;
     using System.Runtime.CompilerServices;

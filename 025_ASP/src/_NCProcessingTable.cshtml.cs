@@ -169,7 +169,7 @@ WriteLiteral(">");
             #line hidden
             WriteLiteral("</span></th>\r\n                <th");
 
-WriteLiteral(" colspan=\"6\"");
+WriteLiteral(" colspan=\"5\"");
 
 WriteLiteral(">");
 
