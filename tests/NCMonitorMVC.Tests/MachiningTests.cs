@@ -22,7 +22,7 @@ namespace NCMonitorMVC.Tests
         {
             Site.Machines(1, "Lathe A", "North", "", 2, "Mill B", "North", "", 3, "Drill C", "South", "");
             Site.Sql(@"DELETE FROM machiningrecord; DELETE FROM machiningpart; DELETE FROM workplan; DELETE FROM ncstatushistory;
-                DELETE FROM ncpowersetting; UPDATE monitorsetting SET ""CycleTimeType"" = 1");
+                UPDATE monitorsetting SET ""CycleTimeType"" = 1");
             Site.Sql(@"INSERT INTO machiningrecord VALUES (1, 'O1000', 'SHAFT', '2024-03-04 08:00', '2024-03-04 10:00'),
                 (1, 'O2000', '', '2024-03-04 10:30', '2024-03-04 13:00'), (2, 'O3000', 'FLANGE', '2024-03-04 09:00', '2024-03-04 12:00'),
                 (3, 'O4000', '', '2024-03-04 08:00', '2024-03-04 09:00')");
