@@ -9,7 +9,7 @@ PGDATABASE=$(grep -o 'Database=[a-z_]*' NCMonitorMVC/Web.config | head -1 | cut 
 
 psql_db() { psql -h 127.0.0.1 -p "$PGPORT" -U postgres -v ON_ERROR_STOP=1 -q "$@"; }
 
-# db_start <data dir>: starts the cluster (making it when new); creates the database and loads db/*.sql when new.
+# db_start <data dir>: starts the cluster unless it runs (making it when new); creates the database and loads db/*.sql when new.
 db_start() {
     local dir=$1
     mkdir -p "$(dirname "$dir")"
@@ -17,6 +17,8 @@ db_start() {
         mkdir -p "$dir" && chown postgres "$dir"
         runuser -u postgres -- /usr/lib/postgresql/15/bin/initdb -D "$dir" -U postgres --auth=trust -E UTF8 --locale=C.UTF-8 >/dev/null
     fi
+    # already running when the other app's start script started it
+    runuser -u postgres -- /usr/lib/postgresql/15/bin/pg_ctl -D "$dir" status >/dev/null ||
     runuser -u postgres -- /usr/lib/postgresql/15/bin/pg_ctl -D "$dir" -l "$dir/server.log" -w \
         -o "-p $PGPORT -h 127.0.0.1 -k ''" start >/dev/null
     if [ -z "$(psql_db -d postgres -tAc "SELECT 1 FROM pg_database WHERE datname='$PGDATABASE'")" ]; then

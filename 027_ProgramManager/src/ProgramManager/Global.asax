@@ -1,0 +1,1 @@
+<%@ Application Inherits="ProgramManager.MvcApplication" Language="C#" %>
