@@ -36,11 +36,9 @@ namespace ASP
     #line hidden
     
     #line 6 "..\..\Views\PluralWorkplan\_WorkplanGanttChart.cshtml"
-    using NCMonitorMVC.ViewModels;
     
     #line default
     #line hidden
-    using WebMatrix.Data;
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Mvc.Razor", "5.2.7.0")]
     [System.Web.WebPages.PageVirtualPathAttribute("~/Views/PluralWorkplan/_WorkplanGanttChart.cshtml")]
@@ -224,11 +222,11 @@ WriteLiteral("&nbsp;</th><td>\' + htmlEncode(el.wplan1.C_reserve3) + \'<td>\'\r\
 "      da.id = el.wplan1.C_sno\r\n        da.MachineId = el.MachineN.machine_id" +
 "\r\n\r\n        vl.dataObj = da\r\n        va.push(vl)\r\n        p.values = va\r\n     " +
 "   plans.push(p)\r\n    })\r\n\r\n    var pagelength = 10\r\n    var shl = $.cookie(\"W" +
-"orkplanGantPageLen\")\r\n    if (shl != undefined) {\r\n        pagelength = shl" +
+"orkplanGantPageLen\")\r\n    if (shl != undefined) {\r\n        pagelength = parseInt(shl)" +
 "\r\n        $.cookie(\"WorkplanGantPageLen\", pagelength, { expires: 365 })\r\n    }" +
 "\r\n\r\n    var timescale = \"days\"\r\n\r\n    $(\'#gantt-page-len\').change(function () {" +
 "\r\n        var r = $(\'#gantt-page-len option:selected\').val()\r\n        pagele" +
-"ngth = r\r\n        $.cookie(\"WorkplanGantPageLen\", pagelength, { expires: 365 }" +
+"ngth = parseInt(r)\r\n        $.cookie(\"WorkplanGantPageLen\", pagelength, { expires: 365 }" +
 ")\r\n        showGantt()\r\n    })\r\n\r\n    var montAr = (\"");
 
             

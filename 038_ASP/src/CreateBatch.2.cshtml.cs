@@ -22,13 +22,11 @@ namespace ASP
     using NCMonitorMVC.Resources;
     
     #line 78 "..\..\Views\PluralWorkplan\CreateBatch.cshtml"
-    using NCMonitorMVC.Scripts.ScriptLib;
     
     #line default
     #line hidden
     
     #line 76 "..\..\Views\PluralWorkplan\CreateBatch.cshtml"
-    using NCMonitorMVC.Service;
     
     #line default
     #line hidden

@@ -15,7 +15,6 @@ namespace ASP
     using System;
     using System.Collections.Generic;
     using System.Data.Entity;
-    using System.Data.Entity.ModelConfiguration.Conventions;
     using System.Diagnostics.CodeAnalysis;
     using System.IO;
     using System.Resources;
@@ -27,15 +26,6 @@ namespace ASP
     using System.Web.WebPages;
     using System.Web.WebPages.Html;
     using Microsoft.CSharp.RuntimeBinder;
-    using SMOOSS_i.Util;
-    using SMOOSS_i.Common;
-    using SMOOSS_i.Object;
-    using SMOOSS_i.Calendar;
-    using SMOOSS_i.WorkFlow;
-    using SMOOSS_i.Phraser;
-    using SMOOSS_i.Wstk;
-    using SMOOSS_i.DB;
-    using NCMonitorMVC.App_LocalResources;
     
     #line 3 "..\..\Views\PluralWorkplan\GanttView.cshtml"
     using System.Data.Common;
@@ -55,7 +45,6 @@ namespace ASP
     using System.Web.Routing;
     using NCMonitorMVC;
     using NCMonitorMVC.Controllers;
-    using NCMonitorMVC.Filters;
     using NCMonitorMVC.Models;
     
     #line 551 "..\..\web.config"

@@ -33,7 +33,6 @@ namespace ASP
     using NCMonitorMVC.Helpers;
     using NCMonitorMVC.Models;
     using NCMonitorMVC.Resources;
-    using NCMonitorMVC.ServiceReference;
     
     #line 1 "..\..\Views\PluralWorkplan\Index.cshtml"
     

@@ -17,6 +17,9 @@ namespace NCMonitorMVC.Models
         public string machine_name { get; set; }
         /// <summary>"Program(Comment)"; a period's are those of the runs in it.</summary>
         public string work_name { get; set; }
+        /// <summary>A run's program and comment (machiningrecord), as Search matches them.</summary>
+        public string ProgName1 { get; set; }
+        public string ProgComment1 { get; set; }
         public DateTime Start_time { get; set; }
         public DateTime End_time { get; set; }
         public MachiningResult CurrentResult { get; set; }
@@ -67,7 +70,8 @@ namespace NCMonitorMVC.Models
             }).ToList(), spanTime);
         }
 
-        private static List<MachiningRecord> RunsOf(MachineName machine, DateTime start, DateTime end)
+        /// <summary>The machine's runs that overlap start..end (one still running ends now), without figures.</summary>
+        public static List<MachiningRecord> RunsOf(MachineName machine, DateTime start, DateTime end)
         {
             return Db.Query(@"SELECT ""ProgName1"", ""ProgComment1"", ""Start_time"", COALESCE(""End_time"", localtimestamp) FROM machiningrecord
                 WHERE ""machine_id"" = @id AND ""Start_time"" < @end AND COALESCE(""End_time"", localtimestamp) > @start ORDER BY ""Start_time""",
@@ -76,6 +80,8 @@ namespace NCMonitorMVC.Models
                     machine_id = machine.machine_id,
                     machine_name = machine.macine_name,
                     work_name = r.Str("ProgName1") + (r.Str("ProgComment1") == "" ? "" : "(" + r.Str("ProgComment1") + ")"),
+                    ProgName1 = r.Str("ProgName1"),
+                    ProgComment1 = r.Str("ProgComment1"),
                     Start_time = r.GetDateTime(2),
                     End_time = r.GetDateTime(3),
                 },

@@ -50,7 +50,6 @@ namespace ASP {
     using System.Web.Routing;
     using System.Web.Security;
     using System.Web.SessionState;
-    using WebMatrix.Data;
     using WebGrease;
     
     #line 7 "..\..\Views\Search\Index.cshtml"
@@ -794,7 +793,7 @@ WriteLiteral("\"\r\n                        this.searchResultProHist = null;\r\n
             #line default
             #line hidden
 // Adding the current millisecond time as a parameter makes each GET URL unique, so no cached reply
-// is reused. The reply's fields are copied onto row ix in place, then finCalCount(ix) runs. The
+// is reused. The reply's fields are copied onto row ix in place, then finCalCount clears the spinner of its Sno. The
 // updated row is not written back to srPhist. getSearchProgramList skips any Sno without a
 // matching row, so its list can be shorter than snList.
 WriteLiteral("\"\r\n                prList[0].datetime = new Date().getTime()   //for no-cach" +
@@ -814,7 +813,7 @@ WriteLiteral("\"\r\n                prList[0].datetime = new Date().getTime()   
 "s.data.EndDateTicks\r\n                        th.searchResultProHist.Items[ix].P" +
 "artCountQuery = res.data.PartCountQuery\r\n                        th.searchResultPr" +
 "oHist.Items[ix].CreatePlanQuery = res.data.CreatePlanQuery\r\n                     " +
-"   th.$refs.productHist.finCalCount(ix)\r\n                    }\r\n               " +
+"   th.$refs.productHist.finCalCount(snList[0])\r\n                    }\r\n               " +
 " })\r\n            },\r\n            getSearchProgramList: function (slist) {\r\n     " +
 "           var plist = []\r\n                var th =this\r\n                slist." +
 "forEach(function (el) {\r\n                    var item = th.searchResultProHist.I" +
