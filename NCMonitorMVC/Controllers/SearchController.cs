@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Web.Mvc;
 using NCMonitorMVC.Models;
 
@@ -12,6 +13,9 @@ namespace NCMonitorMVC.Controllers
             MonitorSetting.ToViewBag(ViewData);
             var model = PageConditionMenuItem.For(condition);
             model.BMultiMachine = true;
+            // the dates in the period picker's format (YYYY/MM/DD)
+            model.StartDate = condition.StartDateTime.ToString("yyyy/MM/dd", CultureInfo.InvariantCulture);
+            model.EndDate = condition.EndDateTime.ToString("yyyy/MM/dd", CultureInfo.InvariantCulture);
             return View("Index", model);
         }
 

@@ -23,8 +23,8 @@
             onItemClick: function () { }, onAddClick: function () { }, onRender: function () { } }, options);
         var holidays = $.map(o.holidays || [], function (h) { return dayOf(toDate(h)).getTime(); });
         var bars = $.map(o.source, function (item) { return item.values; });
-        var first = dayOf(new Date(Math.min.apply(null, $.map(bars, function (v) { return toDate(v.from).getTime(); }).concat([Date.now()]))));
-        var last = dayOf(new Date(Math.max.apply(null, $.map(bars, function (v) { return toDate(v.to).getTime(); }).concat([Date.now()]))));
+        var first = dayOf(new Date(Math.min.apply(null, $.map(bars, function (v) { return toDate(v.from).getTime(); }))));
+        var last = dayOf(new Date(Math.max.apply(null, $.map(bars, function (v) { return toDate(v.to).getTime(); }))));
         var days = [];
         for (var d = first; d <= last; d = new Date(d.getFullYear(), d.getMonth(), d.getDate() + 1)) days.push(d);
         var pages = Math.max(1, Math.ceil(o.source.length / o.itemsPerPage));
