@@ -87,12 +87,12 @@ namespace NCMonitorMVC.Models
 
         public static SearchResult<T> Of(List<T> items)
         {
-            return new SearchResult<T> { Option = new Dictionary<string, string> { { "CycleTimeType", SearchPlanItem.CycleTimeAverage() ? "avg" : "med" } }, Items = items };
+            return new SearchResult<T> { Option = new Dictionary<string, string> { { "CycleTimeType", SearchRow.CycleTimeAverage() ? "avg" : "med" } }, Items = items };
         }
     }
 
-    /// <summary>A plan found by Search, with the query of its reuse and edit links.</summary>
-    public class SearchPlanItem
+    /// <summary>What the rows of both searches show: the machine, the start and end (ticks to sort by), the program, the query of the reuse link.</summary>
+    public class SearchRow
     {
         public string MachineName { get; set; }
         public long StartDateTicks { get; set; }
@@ -100,11 +100,27 @@ namespace NCMonitorMVC.Models
         public long EndDateTicks { get; set; }
         public string EndDateStr { get; set; }
         public string ProgramName { get; set; }
+        public string CreatePlanQuery { get; set; }
+
+        /// <summary>monitorsetting's CycleTimeType: 2 the average, else the median.</summary>
+        public static bool CycleTimeAverage() { return Convert.ToInt32(MonitorSetting.Get()["CycleTimeType"]) == 2; }
+
+        public static string Text(DateTime dt) { return I18nHelper.DisplayDateTime(null, dt, false); }
+
+        /// <summary>The values as a query string, formatted as the routing formats them (invariant).</summary>
+        public static string Query(object values)
+        {
+            return string.Join("&", new RouteValueDictionary(values).Select(v => v.Key + "=" + HttpUtility.UrlEncode(Convert.ToString(v.Value, CultureInfo.InvariantCulture))));
+        }
+    }
+
+    /// <summary>A plan found by Search, with the query of its reuse and edit links.</summary>
+    public class SearchPlanItem : SearchRow
+    {
         public int Target { get; set; }
         public string Reserve1 { get; set; }
         public string Reserve2 { get; set; }
         public string Reserve3 { get; set; }
-        public string CreatePlanQuery { get; set; }
         public string EditPlanQuery { get; set; }
 
         /// <summary>The plans of the condition's machines in its period that match the keys.</summary>
@@ -129,34 +145,17 @@ namespace NCMonitorMVC.Models
                 EditPlanQuery = Query(new { id = p.wplan1.C_sno, MachineId = p.MachineN.machine_id }),
             }).ToList();
         }
-
-        /// <summary>monitorsetting's CycleTimeType: 2 the average, else the median.</summary>
-        public static bool CycleTimeAverage() { return Convert.ToInt32(MonitorSetting.Get()["CycleTimeType"]) == 2; }
-
-        public static string Text(DateTime dt) { return I18nHelper.DisplayDateTime(null, dt, false); }
-
-        /// <summary>The values as a query string, formatted as the routing formats them (invariant).</summary>
-        public static string Query(object values)
-        {
-            return string.Join("&", new RouteValueDictionary(values).Select(v => v.Key + "=" + HttpUtility.UrlEncode(Convert.ToString(v.Value, CultureInfo.InvariantCulture))));
-        }
     }
 
     /// <summary>
     /// A machining run found by Search, with its figures (Actual -1 while not computed; durations in ticks, the
     /// running rate in %), the query of its detail and reuse links, and what GetProductionCalcHist needs to compute it.
     /// </summary>
-    public class ProductHistItem
+    public class ProductHistItem : SearchRow
     {
         /// <summary>The row's index in the answer.</summary>
         public int Sno { get; set; }
         public int MachineId { get; set; }
-        public string MachineName { get; set; }
-        public long StartDateTicks { get; set; }
-        public string StartDateStr { get; set; }
-        public long EndDateTicks { get; set; }
-        public string EndDateStr { get; set; }
-        public string ProgramName { get; set; }
         public string ProgramComment { get; set; }
         public int Actual { get; set; } = -1;
         public long RunningTime { get; set; }
@@ -164,7 +163,6 @@ namespace NCMonitorMVC.Models
         public long CycleTimeAvg { get; set; }
         public long CycleTimeMed { get; set; }
         public string PartCountQuery { get; set; }
-        public string CreatePlanQuery { get; set; }
         /// <summary>The offsets from UTC (minutes) of the start and end times.</summary>
         public double StartOffset { get; set; }
         public double EndOffset { get; set; }
@@ -209,12 +207,12 @@ namespace NCMonitorMVC.Models
         private void SetTexts()
         {
             DateTime start = new DateTime(StartDateTicks), end = new DateTime(EndDateTicks);
-            StartDateStr = SearchPlanItem.Text(start);
-            EndDateStr = SearchPlanItem.Text(end);
-            PartCountQuery = SearchPlanItem.Query(new PageCondition { MachineId = MachineId, StartDateTime = start, EndDateTime = end, Group1Name = SearchGropu1, Group2Name = SearchGropu2 }.RouteValues());
-            CreatePlanQuery = SearchPlanItem.Query(new { MachineId, StartDateTime = start, EndDateTime = end, C_ProgName1 = ProgramName, C_ProgCommennt1 = ProgramComment,
+            StartDateStr = Text(start);
+            EndDateStr = Text(end);
+            PartCountQuery = Query(new PageCondition { MachineId = MachineId, StartDateTime = start, EndDateTime = end, Group1Name = SearchGropu1, Group2Name = SearchGropu2 }.RouteValues());
+            CreatePlanQuery = Query(new { MachineId, StartDateTime = start, EndDateTime = end, C_ProgName1 = ProgramName, C_ProgCommennt1 = ProgramComment,
                 C_target = Math.Max(0, Actual), Pgroup1Name = SearchGropu1, Pgroup2Name = SearchGropu2,
-                C_PlanCycletime = new TimeSpan(SearchPlanItem.CycleTimeAverage() ? CycleTimeAvg : CycleTimeMed), C_PlanRunningRate = RunningRate });
+                C_PlanCycletime = new TimeSpan(CycleTimeAverage() ? CycleTimeAvg : CycleTimeMed), C_PlanRunningRate = RunningRate });
         }
     }
 }

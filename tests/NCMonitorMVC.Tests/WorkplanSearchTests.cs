@@ -71,7 +71,7 @@ namespace NCMonitorMVC.Tests
         /// <summary>The items of a JSON answer, each as its text.</summary>
         private static string[] Items(string json)
         {
-            return Regex.Matches(json, "\\{\"(Sno|MachineName)\":[^{}]*\\}").Cast<Match>().Select(m => m.Value).ToArray();
+            return Regex.Matches(Regex.Match(json, "\"Items\":\\[(.*)\\]").Groups[1].Value, "\\{[^{}]*\\}").Cast<Match>().Select(m => m.Value).ToArray();
         }
 
         private static string Field(string item, string name)
