@@ -5,6 +5,9 @@
  */
 using System;
 using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Text.RegularExpressions;
 
 namespace ProgramManager.Models
 {
@@ -24,11 +27,67 @@ namespace ProgramManager.Models
         public List<NCFileInfo> programFiles { get; set; }
         public string programNameList { get; set; }
 
-        public string GetFirstCommentInNCProgram(string fullPath) { throw new NotImplementedException(); }
-        public string GetProgramNameInNCProgram(string fullPath) { throw new NotImplementedException(); }
-        public string GetDateTimeString(DateTime dateTime) { throw new NotImplementedException(); }
-        public string GetNoteInPDProgram(string fullPath) { throw new NotImplementedException(); }
-        public int IsMultipleMitsubishiProgram(string fullPath) { throw new NotImplementedException(); }
+        /// <summary>The text of the program's first comment, "(...)"; "" when it has none or cannot be read.</summary>
+        public string GetFirstCommentInNCProgram(string fullPath)
+        {
+            return FirstComment(ReadLines(fullPath));
+        }
+
+        /// <summary>
+        /// The first program name of the file, as MachineOperationService finds them: a line opening
+        /// with O or : and a number (cut at "(", at most 9 characters), or with a tag such as &lt;MAIN&gt;.
+        /// </summary>
+        public string GetProgramNameInNCProgram(string fullPath)
+        {
+            var name = ReadLines(fullPath).Select(line => Regex.Match(line, @"^(<[^>]+>|[O:][0-9]{1,8})").Value)
+                .FirstOrDefault(n => n != "" && !Regex.IsMatch(n, "^<(INFORMATION|TOOLUNIT|TOOLGEOM|TOOLOFS[1-3])>$"));
+            return name ?? "";
+        }
+
+        /// <summary>The date as the folder list shows it: the short date, then the time.</summary>
+        public string GetDateTimeString(DateTime dateTime)
+        {
+            return dateTime.ToString("d") + " " + dateTime.ToString("HH:mm");
+        }
+
+        /// <summary>The note of a PD file: the first comment of its &lt;INFORMATION&gt; block.</summary>
+        public string GetNoteInPDProgram(string fullPath)
+        {
+            return FirstComment(ReadLines(fullPath).SkipWhile(line => !line.StartsWith("<INFORMATION>")));
+        }
+
+        /// <summary>
+        /// For a Mitsubishi file (an empty first line): 1 for one program, else the number of its
+        /// parts ($2, $3 lines); 0 when it cannot be read or is no Mitsubishi file.
+        /// </summary>
+        public int IsMultipleMitsubishiProgram(string fullPath)
+        {
+            var lines = ReadLines(fullPath).ToList();
+            if (lines.Count == 0 || lines[0] != "")
+            {
+                return 0;
+            }
+            return 1 + new[] { "$2", "$3" }.Count(part => lines.Any(line => line.Contains(part)));
+        }
+
+        /// <summary>The file's lines, read as they are asked for; none when it cannot be opened.</summary>
+        private static IEnumerable<string> ReadLines(string fullPath)
+        {
+            try
+            {
+                return File.ReadLines(fullPath);
+            }
+            catch (Exception)
+            {
+                return new string[0];
+            }
+        }
+
+        private static string FirstComment(IEnumerable<string> lines)
+        {
+            return lines.Select(line => Regex.Match(line, @"\(([^)]*)\)?")).Where(m => m.Success)
+                .Select(m => m.Groups[1].Value).FirstOrDefault() ?? "";
+        }
     }
 
     /// <summary>A PC folder's content: its sub folders and its files.</summary>

@@ -337,7 +337,7 @@ namespace ProgramManager.Services
         else if (string.Compare(sourcePath, destinationPath, true) == 0)
         {
           string tempFolderFullPath = destinationPath + @"_";
-          while (File.Exists(tempFolderFullPath))
+          while (System.IO.Directory.Exists(tempFolderFullPath))
           {
             tempFolderFullPath += @"_";
           }
