@@ -1,7 +1,6 @@
 /*
  * The files, folders and texts that StorageOperationService and MachineOperationService hand to
- * the page. The members are what those services use; the PC folder file jobs and the machine
- * program jobs fill in the NCFileInfo helpers.
+ * the page. The members are what those services use; NCFileInfo's helpers read a program file's head.
  */
 using System;
 using System.Collections.Generic;
