@@ -16,7 +16,6 @@ namespace ASP
     using System.Runtime.CompilerServices;
     using System.Web;
     using System.Web.Helpers;
-    using System.Web.Http;
     using System.Web.Mvc;
     using System.Web.Mvc.Ajax;
     using System.Web.Optimization;
@@ -24,10 +23,8 @@ namespace ASP
     using System.Web.Security;
     using System.Web.UI;
     using System.Web.WebPages;
-    using Microsoft.AspNet.SignalR;
     using NCMonitorMVC;
     using NCMonitorMVC.Models;
-    using QICommon.Dao;
     
     /// <summary>
     /// _Page_Views_NCCountupListDebug__NCCountupListDebugTable_cshtml

@@ -29,7 +29,6 @@ namespace ASP
     using System.Web.Routing;
     
     #line 2 "..\..\Views\_ViewImports.cshtml"
-    using WebMatrix.Data;
     
     #line default
     #line hidden
