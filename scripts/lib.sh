@@ -73,3 +73,23 @@ unserve() {
     done
     return 0
 }
+
+# cnccomm_start <machine folder>: the controller communication service stand-in (stubs/CncCommService)
+# on the address of its .config, with one folder per machine in <machine folder>; waits until it listens.
+cnccomm_start() {
+    mkdir -p "$1" "$RUN/cnccomm"
+    mono stubs/CncCommService/bin/CncCommService.exe "$1" > "$RUN/cnccomm/service.log" 2>&1 &
+    echo $! > "$RUN/cnccomm/pid"
+    for _ in $(seq 1 100); do
+        grep -q listening "$RUN/cnccomm/service.log" && return 0
+        kill -0 "$(cat "$RUN/cnccomm/pid")" 2>/dev/null || break
+        sleep 0.1
+    done
+    echo "the communication service stand-in did not start; see $RUN/cnccomm/service.log" >&2; return 1
+}
+
+cnccomm_stop() {
+    [ -f "$RUN/cnccomm/pid" ] && kill "$(cat "$RUN/cnccomm/pid")" 2>/dev/null
+    rm -f "$RUN/cnccomm/pid"
+    return 0
+}

@@ -1,13 +1,16 @@
 #!/usr/bin/env bash
-# Starts ProgramManager: the database (.run/pgdata, made and loaded from db/ when new) and the app
+# Starts ProgramManager: the database (.run/pgdata, made and loaded from db/ when new), the
+# communication service stand-in (its machines are the folders in .run/machines) and the app
 # on http://127.0.0.1:<port>/ (default 8081). Runs in the foreground; Ctrl-C stops it.
 set -e
 cd "$(dirname "$0")/.."
 . scripts/lib.sh
 PORT=${1:-8081}
 dotnet build 027_ProgramManager/src/ProgramManager/ProgramManager.csproj -nologo -v q
+dotnet build stubs/CncCommService/CncCommService.csproj -nologo -v q
 db_start "$RUN/pgdata"
-trap 'unserve programmanager; db_stop "$RUN/pgdata"; exit 0' INT TERM
+trap 'unserve programmanager; cnccomm_stop; db_stop "$RUN/pgdata"; exit 0' INT TERM
+cnccomm_start "$RUN/machines"
 serve programmanager 027_ProgramManager/src/ProgramManager "$PORT"
 echo "ProgramManager: http://127.0.0.1:$PORT/UserManager/Login   (Ctrl-C stops it)"
 while true; do sleep 3600 & wait $!; done

@@ -73,5 +73,11 @@ namespace ProgramManager.Tests
             for (int i = 0; i < nameValues.Length; i += 2) form.Add(new KeyValuePair<string, string>(nameValues[i], nameValues[i + 1]));
             return client.PostAsync(Url + path, new FormUrlEncodedContent(form)).Result;
         }
+
+        /// <summary>Posts a JSON body, as the page does to the actions that read their request body.</summary>
+        public HttpResponseMessage PostJson(string path, string json)
+        {
+            return client.PostAsync(Url + path, new StringContent(json, System.Text.Encoding.UTF8, "application/json")).Result;
+        }
     }
 }

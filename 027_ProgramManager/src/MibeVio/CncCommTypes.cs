@@ -1,17 +1,25 @@
 /*
  * The data types that ICncComm names, and CncCommService, which gives the service's address.
- * They hold what MachineOperationService reads, so that the project builds; the machine program
- * jobs fill in the rest (the members marked below, the result types of the Task operations).
+ * They hold what MachineOperationService reads and the communication service fills; the result
+ * types of the Task operations stay empty, as nothing calls those operations.
  */
 using System;
 using System.Collections.Generic;
+using System.Configuration;
+using System.Linq;
 
 namespace MibeVio
 {
     public static class CncCommService
     {
-        /// <summary>The address of the controller communication service (filled by the machine program jobs).</summary>
-        public static string GetAddress() { throw new NotImplementedException(); }
+        /// <summary>
+        /// The address of the controller communication service: the setting CncCommAddress of the
+        /// program's .config, else the local named pipe that Constants give.
+        /// </summary>
+        public static string GetAddress()
+        {
+            return ConfigurationManager.AppSettings["CncCommAddress"] ?? Constants.BaseAddress + "/" + Constants.Endpoint;
+        }
     }
 
     /// <summary>A machine's programs: the PA programs, the programs of each path, and the main programs.</summary>
@@ -37,13 +45,18 @@ namespace MibeVio
         public short pathNo { get; set; }
     }
 
-    /// <summary>A PA program, one that spans several paths (its members are filled by the machine program jobs).</summary>
+    /// <summary>A PA program, one that spans several paths: its program on each path.</summary>
     public class MltPrgInfo
     {
         public string name { get; set; }
-        public long GetSize() { throw new NotImplementedException(); }
-        public string GetComment() { throw new NotImplementedException(); }
-        public DateTime GetDateTime() { throw new NotImplementedException(); }
+        public List<PrgInfo> prg { get; set; }
+
+        /// <summary>The sizes of its programs added up.</summary>
+        public long GetSize() { return prg.Sum(p => p.size); }
+        /// <summary>The first comment of its programs, in path order.</summary>
+        public string GetComment() { return prg.Select(p => p.comment).FirstOrDefault(c => !string.IsNullOrEmpty(c)) ?? ""; }
+        /// <summary>The time its newest program was written.</summary>
+        public DateTime GetDateTime() { return prg.Max(p => p.dateTime); }
     }
 
     /// <summary>The result of one sub program in a PD transfer.</summary>

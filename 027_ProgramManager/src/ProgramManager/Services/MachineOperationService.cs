@@ -1,5 +1,6 @@
 /*
- * Wraps a named-pipe WCF client to the local controller communication service and turns its calls
+ * Wraps a WCF client to the local controller communication service (over a named pipe or TCP, by
+ * the scheme of its address) and turns its calls
  * into lists, text, files and messages for the web app. The constructor opens the channel and
  * reserves a communication ID, and every other call passes that ID with a machine number to the
  * service. EndCommunication or Dispose must run last to free the ID and close the channel. The
@@ -15,6 +16,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.ServiceModel;
+using System.ServiceModel.Channels;
 
 namespace ProgramManager.Services
 {
@@ -39,9 +41,12 @@ namespace ProgramManager.Services
         {
             if (_cncChannel is null)
             {
+                // net.tcp: NetTcpBinding less its transaction flow element, whose channel factory (in
+                // Mono) leaves a completed TransactionScope on the thread, failing its next database call.
+                var address = new EndpointAddress(CncCommService.GetAddress());
                 _cncChannel = new ChannelFactory<ICncComm>(
-                new NetNamedPipeBinding(NetNamedPipeSecurityMode.None),
-                new EndpointAddress(CncCommService.GetAddress()));
+                address.Uri.Scheme == "net.tcp" ? (Binding)new CustomBinding(new NetTcpBinding(SecurityMode.None).CreateBindingElements().Where(e => !(e is TransactionFlowBindingElement))) : new NetNamedPipeBinding(NetNamedPipeSecurityMode.None),
+                address);
             }
             if (_cncComm is null)
             {
@@ -210,6 +215,7 @@ namespace ProgramManager.Services
                 foreach (var program in pathList)
                 {
                     var textList = GetProgramText(machineID, program.ProgramName, 2, program.Path);
+                    if (textList is null) return null;
                     // Each file of a multi-file view must give exactly one text, or the whole view
                     // returns null.
                     if (textList.Count() != 1) return null;
