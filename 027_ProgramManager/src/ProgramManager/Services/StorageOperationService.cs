@@ -689,7 +689,7 @@ namespace ProgramManager.Services
       }
       else
       {
-        FileCopy((sourceFolder + @"\" + fileInfo[0]?.ToString()), targetPath, (targetPath + @"\" + fileName));
+        FileCopy((sourceFolder + @"\" + fileInfo[0]?.Name), targetPath, (targetPath + @"\" + fileName));
         Directory.Delete(sourceFolder, true);
         return "";
       }
