@@ -76,7 +76,8 @@ namespace NCMonitorMVC.Controllers
 
         /// <summary>
         /// The form's post: with CalEnd or CalStart the form again with the end or start computed; else one plan for
-        /// each checked machine, and the list of the new plans.
+        /// each checked machine, and the list of the new plans. The checked machines are read from the posted form alone: binding would
+        /// also take the reuse page's query value MachineId for them.
         /// </summary>
         private ActionResult Create(Workplan plan, PlanForm form)
         {
@@ -86,9 +87,9 @@ namespace NCMonitorMVC.Controllers
             plan.C_PlanSetuptime = TimeSpan.FromHours(form.C_PlanSetuptime);
             if (form.CalEnd != null || form.CalStart != null)
                 return CreateView(plan, form.Pgroup1Name, form.Pgroup2Name, form.PmachineId, form.CalEnd != null ? NC_Calculate.CalclateType.End : NC_Calculate.CalclateType.Start);
-            foreach (var id in form.machineid ?? new int[0])
+            foreach (var id in Request.Form.GetValues("machineid") ?? new string[0])
             {
-                plan.machine_id = id;
+                plan.machine_id = int.Parse(id);
                 plan.Insert();
             }
             return RedirectToAction("Index", new PageCondition { MachineId = -1, Group1Name = form.Pgroup1Name, Group2Name = form.Pgroup2Name,

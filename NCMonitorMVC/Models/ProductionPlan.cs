@@ -106,7 +106,6 @@ namespace NCMonitorMVC.Models
     /// <summary>What the plan creation form posts beside the plan's own fields (cycle time in seconds, setup time in hours).</summary>
     public class PlanForm
     {
-        public int[] machineid { get; set; }
         public string Pgroup1Name { get; set; }
         public string Pgroup2Name { get; set; }
         public int PmachineId { get; set; }

@@ -162,9 +162,12 @@ namespace NCMonitorMVC.Tests
                 "name=\"wplan2.C_PlanRunningRate\" step=\"0.01\" type=\"number\" value=\"80\"", "name=\"wplan2.C_PlanSetuptime.TotalHours\" step=\"0.01\" type=\"number\" value=\"1\"",
                 "id=\"Pgroup1Name\" type=\"hidden\" value=\"North\"", "id=\"PmachineId\" type=\"hidden\" value=\"1\"" })
                 Assert.Contains(field, html);
-            // the form posts back to the reuse page, which creates the plan
-            Assert.Equal(HttpStatusCode.Found, Site.Post(reuse, "machineid", "2", "PStartDate", "03/04/2024", "PStartTime", "09:00", "PEndDate", "03/04/2024",
-                "PEndTime", "10:00", "C_target", "5", "C_ProgName1", "O1000", "Create", "x").StatusCode);
+            // the form posts back to the reuse page, which creates the plan for the checked machines only (none: not its query's MachineId)
+            Func<string[], HttpStatusCode> post = boxes => Site.Post(reuse, boxes.Concat(new[] { "PStartDate", "03/04/2024", "PStartTime", "09:00", "PEndDate", "03/04/2024",
+                "PEndTime", "10:00", "C_target", "5", "C_ProgName1", "O1000", "Create", "x" }).ToArray()).StatusCode;
+            post(new string[0]);
+            Assert.Equal(new[] { "1_1", "2_2" }, PlanIds(Site.Get("/PluralWorkplan/Index?MachineId=-1&Group1Name=North&" + Period).Text()));
+            Assert.Equal(HttpStatusCode.Found, post(new[] { "machineid", "2" }));
             Assert.Equal(new[] { "1_1", "2_5", "2_2" }, PlanIds(Site.Get("/PluralWorkplan/Index?MachineId=-1&Group1Name=North&" + Period).Text()));
         }
 
