@@ -41,7 +41,7 @@ CREATE TABLE workplan (
     "C_periods"         timestamp NOT NULL,             -- planned start and end
     "C_periode"         timestamp NOT NULL,
     "C_PlanCycletime"   interval  NOT NULL DEFAULT '0',
-    "C_PlanRunningRate" double precision NOT NULL DEFAULT 1,
+    "C_PlanRunningRate" double precision NOT NULL DEFAULT 100,
     "C_PlanSetuptime"   interval  NOT NULL DEFAULT '0'
 );
 CREATE INDEX workplan_machine ON workplan ("machine_id", "C_periods");
