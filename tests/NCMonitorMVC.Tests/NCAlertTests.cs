@@ -60,12 +60,12 @@ namespace NCMonitorMVC.Tests
             const string sv = "<td>SV0401</td> <td>Servo alarm</td> <td align=\"right\">2 (33.3%)</td> <td align=\"right\">1:30:00 (90.9%)</td>";
             const string ot = "<td>OT0500</td> <td>Overtravel</td> <td align=\"right\">1 (16.7%)</td> <td align=\"right\">0:06:00 (6.1%)</td>";
 
-            var byCount = PostJson("/NCAlert/NCAlertTable", "{\"formtype\":0,\"selected_filter\":\"7\"}").Flat();
+            var byCount = PostJson("/NcAlert/NCAlertTable", "{\"formtype\":0,\"selected_filter\":\"7\"}").Flat();
             Assert.True(byCount.IndexOf(ex) > 0 && byCount.IndexOf(sv) > byCount.IndexOf(ex) && byCount.IndexOf(ot) > byCount.IndexOf(sv), byCount);
             Assert.Contains("label:\"Count\", backgroundColor: \"rgba(75,192,192,0.4)\", borderColor: \"rgba(75,192,192,1)\", yAxisID:\"y-axis-1\", data: [3,2,1]", byCount);
             Assert.Contains("data:[3,2,1]", byCount);
 
-            var byTime = PostJson("/NCAlert/NCAlertTable", "{\"formtype\":1,\"selected_filter\":\"7\"}").Flat();
+            var byTime = PostJson("/NcAlert/NCAlertTable", "{\"formtype\":1,\"selected_filter\":\"7\"}").Flat();
             Assert.True(byTime.IndexOf(sv) > 0 && byTime.IndexOf(ot) > byTime.IndexOf(sv) && byTime.IndexOf(ex) > byTime.IndexOf(ot), byTime);
             Assert.Contains("data: [54000000000,3600000000,1800000000]", byTime);
         }

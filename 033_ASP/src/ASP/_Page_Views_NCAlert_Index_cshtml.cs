@@ -189,7 +189,7 @@ WriteLiteral(";\r\n    $(\'#tableButton\').click(function () {\r\n        $(\'#r
 "(\'#re_dd\').show();\r\n    });\r\n    $(\'#pieTimeButton\').click(function () {\r\n        $(\'#c" +
 "ountUnit\').val(10000000);\r\n        $(\'#re_dd\').show();\r\n    });\r\n    $(\'#barCountButton\')" +
 ".click(function () {\r\n        $(\'#countUnit\').val(0);\r\n        $(\'#re_dd\').show();\r\n    " +
-"});\r\n    $(\'#timeFlag\').change(function () {\r\n        $.ajax({\r\n            url: \'/NC" +
+"});\r\n    $(\'#timeFlag\').change(function () {\r\n        $.ajax({\r\n            url: \'/Nc" +
 "Alert/NCAlertTable\',\r\n            type: \"POST\",\r\n            contentType: \'application/jso" +
 "n; charset=utf-8\',\r\n            data: JSON.stringify({\r\n                formtype: model,\r\n  " +
 "              selected_filter: $(\'#timeFlag option:selected\').val()\r\n            }),\r\n  " +
