@@ -33,8 +33,8 @@ namespace NCMonitorMVC.Controllers
         public ActionResult GroupFilter()
         {
             var machines = MachineName.All();
-            ViewBag.Group1List = new[] { "" }.Concat(machines.Select(m => m.group_name).Where(g => g != "").Distinct()).ToList();
-            ViewBag.Group2List = new[] { "" }.Concat(machines.Select(m => m.group2_name).Where(g => g != "").Distinct()).ToList();
+            ViewBag.Group1List = new[] { "" }.Concat(MachineName.Groups(machines, m => m.group_name)).ToList();
+            ViewBag.Group2List = new[] { "" }.Concat(MachineName.Groups(machines, m => m.group2_name)).ToList();
             ViewBag.SelGroup = new[] { Session["Group1Name"] as string ?? "", Session["Group2Name"] as string ?? "" };
             return PartialView("_GroupFilterMenu");
         }

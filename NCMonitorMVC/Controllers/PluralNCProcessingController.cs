@@ -13,7 +13,7 @@ namespace NCMonitorMVC.Controllers
         /// </summary>
         public ActionResult Index(PageCondition condition)
         {
-            var machines = condition.MachineId == 0 ? MachineName.All() : condition.Machines();
+            var machines = condition.MachinesOrAll();
             var model = machines.Select(m => MachiningRecordContext.Periods(m, condition.StartDateTime, condition.EndDateTime, condition.SpanTime)).ToList();
             if (condition.Download) return Csv.File("PluralNCProcessing.csv", MachiningRecordContext.CsvRows(model, true));
             return View("Index", model);

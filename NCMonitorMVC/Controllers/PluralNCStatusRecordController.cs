@@ -14,7 +14,7 @@ namespace NCMonitorMVC.Controllers
         /// </summary>
         public ActionResult Index(PageCondition condition)
         {
-            var machines = condition.MachineId == 0 ? MachineName.All() : condition.Machines();
+            var machines = condition.MachinesOrAll();
             var model = machines.Select((m, i) => NCStatusRecordContextPlus.For(m, condition.StartDateTime, condition.EndDateTime, i)).ToList();
             if (condition.Download)
             {

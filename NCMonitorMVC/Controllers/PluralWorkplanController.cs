@@ -34,7 +34,7 @@ namespace NCMonitorMVC.Controllers
             MonitorSetting.ToViewBag(ViewData);
             ViewBag.Group1 = condition.Group1Name;
             ViewBag.Group2 = condition.Group2Name;
-            return ProductionPlan.Of(condition.MachineId == 0 ? MachineName.All() : condition.Machines(), condition.StartDateTime, condition.EndDateTime);
+            return ProductionPlan.Of(condition.MachinesOrAll(), condition.StartDateTime, condition.EndDateTime);
         }
 
         /// <summary>Deletes the plans named {machine_id}_{C_sno} and returns to the list.</summary>

@@ -1,4 +1,6 @@
+using System;
 using System.Collections.Generic;
+using System.Linq;
 
 namespace NCMonitorMVC.Models
 {
@@ -21,6 +23,12 @@ namespace NCMonitorMVC.Models
                     group_name = r.Str("C_group"),
                     group2_name = r.Str("C_group2"),
                 });
+        }
+
+        /// <summary>The distinct non-empty names of a group (group_name or group2_name) of the machines, in their order.</summary>
+        public static List<string> Groups(IEnumerable<MachineName> machines, Func<MachineName, string> group)
+        {
+            return machines.Select(group).Where(g => g != "").Distinct().ToList();
         }
     }
 }

@@ -37,16 +37,26 @@ namespace NCMonitorMVC.Models
                     : m.machine_id == MachineId).ToList();
         }
 
+        /// <summary>The machines of the pages over several machines: every machine when none is chosen (MachineId 0), else Machines().</summary>
+        public List<MachineName> MachinesOrAll()
+        {
+            return MachineId == 0 ? MachineName.All() : Machines();
+        }
+
         /// <summary>The date and time texts of the condition form (the datepicker's MM/dd/yyyy, HH:mm).</summary>
         public static string DateText(DateTime dt) { return dt.ToString("MM/dd/yyyy", CultureInfo.InvariantCulture); }
 
         public static string TimeText(DateTime dt) { return dt.ToString("HH:mm", CultureInfo.InvariantCulture); }
 
-        /// <summary>Reads the form's date and time back; an empty time is 00:00.</summary>
+        /// <summary>
+        /// Reads the form's date and time back (the search page's dates may also be yyyy/M/d, and its values may come wrapped in
+        /// single quotes); an empty time is 00:00.
+        /// </summary>
         public static DateTime Parse(string date, string time)
         {
-            return DateTime.ParseExact((date ?? "").Trim() + " " + (string.IsNullOrWhiteSpace(time) ? "00:00" : time.Trim()),
-                new[] { "M/d/yyyy H:mm", "M/d/yyyy H:mm:ss" }, CultureInfo.InvariantCulture, DateTimeStyles.None);
+            Func<string, string> bare = s => (s ?? "").Trim().Trim('\'');
+            return DateTime.ParseExact(bare(date) + " " + (bare(time) == "" ? "00:00" : bare(time)),
+                new[] { "M/d/yyyy H:mm", "M/d/yyyy H:mm:ss", "yyyy/M/d H:mm" }, CultureInfo.InvariantCulture, DateTimeStyles.None);
         }
     }
 }

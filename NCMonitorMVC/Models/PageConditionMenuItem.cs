@@ -45,8 +45,8 @@ namespace NCMonitorMVC.Models
                 EndDate = PageCondition.DateText(c.EndDateTime),
                 EndTime = PageCondition.TimeText(c.EndDateTime),
                 SpanTime = c.SpanTime,
-                Group1NameList = machines.Select(m => m.group_name).Where(g => g != "").Distinct().ToList(),
-                Group2NameList = machines.Select(m => m.group2_name).Where(g => g != "").Distinct().ToList(),
+                Group1NameList = Models.MachineName.Groups(machines, m => m.group_name),
+                Group2NameList = Models.MachineName.Groups(machines, m => m.group2_name),
                 MachineInfoList = machines,
             };
         }

@@ -24,10 +24,8 @@ namespace NCMonitorMVC.Models
         /// <summary>The machines and the period (M/d/yyyy or yyyy/M/d, H:mm).</summary>
         public PageCondition Condition()
         {
-            Func<string, string, DateTime> parse = (d, t) => DateTime.ParseExact(((d ?? "").Trim('\'', ' ') + " " + ((t ?? "").Trim('\'', ' ') == "" ? "00:00" : t.Trim('\'', ' '))),
-                new[] { "M/d/yyyy H:mm", "yyyy/M/d H:mm" }, CultureInfo.InvariantCulture, DateTimeStyles.None);
             return new PageCondition { MachineId = MachineID, Group1Name = Group1Name, Group2Name = Group2Name,
-                StartDateTime = parse(StartDate, StartTime), EndDateTime = parse(EndDate, EndTime) };
+                StartDateTime = PageCondition.Parse(StartDate, StartTime), EndDateTime = PageCondition.Parse(EndDate, EndTime) };
         }
 
         public SearchItems Items() { return JsonConvert.DeserializeObject<SearchItems>(SearchItems); }
