@@ -71,13 +71,13 @@ namespace NCMonitorMVC.Controllers
         /// <summary>The machine's row of the table as one row of the fields with their slot number 1-5 (no1, msg1 ... msg5); none when it has no row.</summary>
         private ActionResult Slots(string table, int id, Func<string, int, string> column, params string[] fields)
         {
-            return Json(new { data = Db.Query("SELECT * FROM " + table + @" WHERE ""C_id"" = @id", r =>
+            return Json(new { data = Db.MachineRows(table, id, r =>
             {
                 var row = new Dictionary<string, object>();
                 for (int n = 1; n <= 5; n++)
                     foreach (var f in fields) row[f + n] = r[column(f, n)];
                 return row;
-            }, Db.P("id", id)) });
+            }) });
         }
     }
 }

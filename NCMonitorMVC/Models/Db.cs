@@ -33,6 +33,12 @@ namespace NCMonitorMVC.Models
             return list;
         }
 
+        /// <summary>A machine's rows of a table that the collector keys by the machine id (C_id).</summary>
+        public static List<T> MachineRows<T>(string table, int machineId, Func<NpgsqlDataReader, T> map)
+        {
+            return Query("SELECT * FROM " + table + @" WHERE ""C_id"" = @id", map, P("id", machineId));
+        }
+
         public static int Execute(string sql, params NpgsqlParameter[] ps)
         {
             using (var con = Open())

@@ -24,6 +24,12 @@ namespace NCMonitorMVC.Models
         public DateTime End_time { get; set; }
         public MachiningResult CurrentResult { get; set; }
         public MachiningResult TotalResult { get; set; }
+
+        /// <summary>"Program(Comment)", or the program alone when it has no comment.</summary>
+        public static string WorkName(string program, string comment)
+        {
+            return program + (comment == "" ? "" : "(" + comment + ")");
+        }
     }
 
     /// <summary>
@@ -54,9 +60,7 @@ namespace NCMonitorMVC.Models
         public static MachiningRecordContext Periods(MachineName machine, DateTime start, DateTime end, int spanTime)
         {
             var span = TimeSpan.FromHours(Math.Max(1, spanTime));
-            var periods = new List<Tuple<DateTime, DateTime>>();
-            for (var t = start; t < end || periods.Count == 0; t += span)
-                periods.Add(Tuple.Create(t, end > t && end < t + span ? end : t + span));
+            var periods = NCStatusRecordContext.Spans(start, end, t => t + span);
             var runs = RunsOf(machine, start, end);
             var results = MachiningResult.For(machine.machine_id, periods);
             return Context(periods.Select((p, i) => new MachiningRecord
@@ -79,7 +83,7 @@ namespace NCMonitorMVC.Models
                 {
                     machine_id = machine.machine_id,
                     machine_name = machine.macine_name,
-                    work_name = r.Str("ProgName1") + (r.Str("ProgComment1") == "" ? "" : "(" + r.Str("ProgComment1") + ")"),
+                    work_name = MachiningRecord.WorkName(r.Str("ProgName1"), r.Str("ProgComment1")),
                     ProgName1 = r.Str("ProgName1"),
                     ProgComment1 = r.Str("ProgComment1"),
                     Start_time = r.GetDateTime(2),

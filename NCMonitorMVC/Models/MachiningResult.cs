@@ -43,8 +43,7 @@ namespace NCMonitorMVC.Models
             var running = NCStatusRecord.Intervals(machineId, first, last).Where(r => r.C_status == 20).ToList();
 
             // the parts that the plans say should be made by t
-            Func<DateTime, int> planned = t => plans.Sum(p =>
-                (int)Math.Floor(p.Target * Math.Min(1, Math.Max(0, (t - p.Start).Ticks / (double)(p.End - p.Start).Ticks))));
+            Func<DateTime, int> planned = t => plans.Sum(p => NCStatus.Spread(p.Target, p.Start, p.End, t));
             return spans.Select(s =>
             {
                 var made = parts.Where(p => p.Time > s.Item1 && p.Time <= s.Item2).ToList();

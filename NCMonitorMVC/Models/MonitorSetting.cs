@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Web.Mvc;
@@ -18,6 +19,13 @@ namespace NCMonitorMVC.Models
             var setting = Get();
             foreach (var s in setting) viewData[s.Key] = s.Value;
             viewData["ItemName"] = setting.Where(s => s.Key.StartsWith("WorkplanReserve")).ToDictionary(s => s.Key, s => (string)s.Value);
+        }
+
+        /// <summary>The notice hours RemainNotice1, 2 and 3, which NCCountupStatus.Level reads.</summary>
+        public static int[] NoticeHours()
+        {
+            var setting = Get();
+            return new[] { 1, 2, 3 }.Select(n => Convert.ToInt32(setting["RemainNotice" + n])).ToArray();
         }
     }
 }

@@ -88,8 +88,7 @@ namespace NCMonitorMVC.Models
         /// <summary>Every machine of registermcn in display order, or the one machine id, as of now.</summary>
         public static List<NCCountupStatus> Load(int? id, DateTime now)
         {
-            var setting = MonitorSetting.Get();
-            var hours = new[] { 1, 2, 3 }.Select(n => Convert.ToInt32(setting["RemainNotice" + n])).ToArray();
+            var hours = MonitorSetting.NoticeHours();
             var tools = Db.Query(@"SELECT * FROM nctoollife WHERE @all OR ""C_id"" = @id ORDER BY pathno, groupno, back, no, idno",
                 r => new NCToolLife(r), Db.P("all", id == null), Db.P("id", id ?? 0)).ToLookup(t => t.C_id);
             return Db.Query(@"SELECT m.""C_id"" AS machine_id, m.""C_sno"", m.""C_name"", m.""C_group"", m.""C_group2"", s.*, c.*

@@ -36,12 +36,12 @@ namespace NCMonitorMVC.Models
         /// <summary>The machine's row of the table, each property from the column of its name; none is all zero.</summary>
         private static T Row<T>(string table, int machineId) where T : class, new()
         {
-            return Db.Query(@"SELECT * FROM " + table + @" WHERE ""C_id"" = @id", r =>
+            return Db.MachineRows(table, machineId, r =>
             {
                 var row = new T();
                 foreach (var p in typeof(T).GetProperties()) p.SetValue(row, r[p.Name]);
                 return row;
-            }, Db.P("id", machineId)).FirstOrDefault() ?? new T();
+            }).FirstOrDefault() ?? new T();
         }
     }
 

@@ -55,15 +55,14 @@ namespace NCMonitorMVC.Models
         /// <summary>Every machine of registermcn in the groups ('' or null = any), in display order, as of now.</summary>
         public static List<NCStatus> Load(string group1, string group2, DateTime now)
         {
-            var setting = MonitorSetting.Get();
-            var notice = new[] { "RemainNotice1", "RemainNotice2", "RemainNotice3" }.Select(k => TimeSpan.FromHours(Convert.ToDouble(setting[k]))).ToArray();
+            var notice = MonitorSetting.NoticeHours();
             return Db.Query(@"SELECT m.""C_id"" AS machine_id, m.""C_sno"", m.""C_name"", m.""C_group"", m.""C_group2"", s.*
                 FROM registermcn m LEFT JOIN ncstatus s ON s.""C_id"" = m.""C_id""
                 WHERE (@g1 = '' OR m.""C_group"" = @g1) AND (@g2 = '' OR m.""C_group2"" = @g2) ORDER BY m.""C_sno"", m.""C_id""",
                 r => From(r, now, notice), Db.P("g1", group1 ?? ""), Db.P("g2", group2 ?? ""));
         }
 
-        private static NCStatus From(NpgsqlDataReader r, DateTime now, TimeSpan[] notice)
+        private static NCStatus From(NpgsqlDataReader r, DateTime now, int[] notice)
         {
             int Int(string c) { return r[c] is DBNull ? -1 : Convert.ToInt32(r[c]); }
             DateTime? Time(string c) { return r[c] as DateTime?; }
@@ -84,7 +83,7 @@ namespace NCMonitorMVC.Models
                 C_preset2 = Int("C_preset2"),
                 C_count2 = Int("C_count2"),
                 C_plan2 = Target(Int("C_preset2"), Time("C_planstart2"), Time("C_planend2"), now),
-                WorkName = r.Str("C_prgname1") + (r.Str("C_comment1") == "" ? "" : "(" + r.Str("C_comment1") + ")"),
+                WorkName = MachiningRecord.WorkName(r.Str("C_prgname1"), r.Str("C_comment1")),
                 WorkplanReserve1 = r.Str("C_reserve1"),
                 WorkplanReserve2 = r.Str("C_reserve2"),
                 C_PowerConsumpStr = r["C_pwrcycle"] is DBNull ? "---" : Convert.ToDouble(r["C_pwrcycle"]).ToString("0.000", CultureInfo.InvariantCulture),
@@ -109,7 +108,7 @@ namespace NCMonitorMVC.Models
                 m.C_RemainTimeStr = I18nHelper.DisplayTimeSpan(null, remain);
                 m.C_ComplDateTimeTicks = (now + remain).Ticks;
                 m.C_ComplDateTimeStr = I18nHelper.DisplayDateTime(null, now + remain, false);
-                m.C_RemainTimeCol = Array.FindIndex(notice, n => remain <= n) + 1;
+                m.C_RemainTimeCol = NCCountupStatus.Level(remain, notice);
             }
             return m;
         }
@@ -118,8 +117,13 @@ namespace NCMonitorMVC.Models
         private static int Target(int preset, DateTime? start, DateTime? end, DateTime now)
         {
             if (preset <= 0 || start == null || end == null || end <= start) return -1;
-            var share = (now - start.Value).Ticks / (double)(end.Value - start.Value).Ticks;
-            return (int)Math.Floor(preset * Math.Min(1, Math.Max(0, share)));
+            return Spread(preset, start.Value, end.Value, now);
+        }
+
+        /// <summary>The part of a count that is due by t when it is spread evenly over start..end (end after start).</summary>
+        public static int Spread(int count, DateTime start, DateTime end, DateTime t)
+        {
+            return (int)Math.Floor(count * Math.Min(1, Math.Max(0, (t - start).Ticks / (double)(end - start).Ticks)));
         }
 
         /// <summary>count in % of a positive base; -1 when either is missing.</summary>

@@ -40,10 +40,16 @@ namespace NCMonitorMVC.Models
         /// <summary>The calendar days of a period, the first and last cut to it; the start's day when the period is empty.</summary>
         public static List<Tuple<DateTime, DateTime>> DaySpans(DateTime start, DateTime end)
         {
-            var days = new List<Tuple<DateTime, DateTime>>();
-            for (var day = start; day < end || days.Count == 0; day = day.Date.AddDays(1))
-                days.Add(Tuple.Create(day, end > day && end < day.Date.AddDays(1) ? end : day.Date.AddDays(1)));
-            return days;
+            return Spans(start, end, day => day.Date.AddDays(1));
+        }
+
+        /// <summary>The period cut at each next(t) from start, the last span cut at end; one span when the period is empty.</summary>
+        public static List<Tuple<DateTime, DateTime>> Spans(DateTime start, DateTime end, Func<DateTime, DateTime> next)
+        {
+            var spans = new List<Tuple<DateTime, DateTime>>();
+            for (var t = start; t < end || spans.Count == 0; t = next(t))
+                spans.Add(Tuple.Create(t, end > t && end < next(t) ? end : next(t)));
+            return spans;
         }
 
         /// <summary>The machine of a one-machine page (only its id when registermcn does not hold it).</summary>
