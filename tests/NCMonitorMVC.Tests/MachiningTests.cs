@@ -39,18 +39,6 @@ namespace NCMonitorMVC.Tests
                 (2, '2024-03-04 09:00', 20), (2, '2024-03-04 11:00', 1), (2, '2024-03-04 11:30', 20), (2, '2024-03-04 12:00', 0)");
         }
 
-        /// <summary>The cell texts (td or th) of each row of the table's body; the cells of the given indexes when named.</summary>
-        private static List<string[]> Cells(string html, string tableId, params int[] picked)
-        {
-            var body = Regex.Match(html, "id=\"" + tableId + "\".*?<tbody>(.*?)</tbody>", RegexOptions.Singleline).Groups[1].Value;
-            return Regex.Matches(body, "<tr[^>]*>(.*?)</tr>", RegexOptions.Singleline).Cast<Match>().Select(tr =>
-            {
-                var cells = Regex.Matches(tr.Groups[1].Value, "<t[dh][^>]*>(.*?)</t[dh]>", RegexOptions.Singleline).Cast<Match>()
-                    .Select(c => Regex.Replace(Regex.Replace(c.Groups[1].Value, "<[^>]*>", ""), @"\s+", " ").Trim()).ToArray();
-                return picked.Length == 0 ? cells : picked.Select(i => cells[i]).ToArray();
-            }).ToList();
-        }
-
         private static string Csv(string path)
         {
             var r = Site.Get(path + "&Download=True");
@@ -64,7 +52,7 @@ namespace NCMonitorMVC.Tests
             var html = Site.Get("/MachiningRecord/Index?MachineId=1&" + Period).Text();
 
             // program, actual, defective, running time, rate, cycle time median and average
-            var rows = Cells(html, "MachiningRecTable", 4, 5, 6, 7, 9, 10, 12);
+            var rows = Site.Cells(html, "MachiningRecTable", 4, 5, 6, 7, 9, 10, 12);
             Assert.Equal(new[] { "O1000(SHAFT)", "4", "1", "1h 30m 00s", "75", "0:11:30", "0:12:45" }, rows[0]);
             Assert.Equal(new[] { "O2000", "3", "1", "2h 00m 00s", "80", "0:06:00", "0:07:00" }, rows[1]);
             Assert.Equal(2, rows.Count);
@@ -82,7 +70,7 @@ namespace NCMonitorMVC.Tests
         [Fact]
         public void AllMachiningRecordShowsThePlanCountAndRunningTimeUpToEachRun()
         {
-            var rows = Cells(Site.Get("/MachiningRecord/AllMachiningRecord?MachineId=1&" + Period).Text(), "MachiningRecTable");
+            var rows = Site.Cells(Site.Get("/MachiningRecord/AllMachiningRecord?MachineId=1&" + Period).Text(), "MachiningRecTable");
 
             // the plan: 2 parts an hour, 4 in 08:00-10:00 and 5 in 10:30-13:00; 3.5 h running of 4.5 h
             Assert.Equal(new[] { "03/04/2024 (Mon) 08:00:00", "O1000(SHAFT)", "00.01:30:00", "4", "4", "00.01:30:00", "75" }, rows[0]);
@@ -95,10 +83,10 @@ namespace NCMonitorMVC.Tests
             var html = Site.Get("/MachiningRecordDetail/Index?MachineId=1&" + Period).Text();
 
             // program, actual, defective, rate, cycle times; the share of running, warning, alarm, ready, stop, no data
-            var rows = Cells(html, "MachiningRecDtTable", 0, 8, 9, 12, 13, 15, 18, 21, 24, 27, 30, 33);
+            var rows = Site.Cells(html, "MachiningRecDtTable", 0, 8, 9, 12, 13, 15, 18, 21, 24, 27, 30, 33);
             Assert.Equal(new[] { "O1000", "4", "1", "75", "0:11:30", "0:12:45", "75", "0", "0", "0", "25", "0" }, rows[0]);
             Assert.Equal(new[] { "O2000", "3", "1", "80", "0:06:00", "0:07:00", "80", "0", "20", "0", "0", "0" }, rows[1]);
-            Assert.Equal("0h 30m 00s", Cells(html, "MachiningRecDtTable")[1][23]);
+            Assert.Equal("0h 30m 00s", Site.Cells(html, "MachiningRecDtTable")[1][23]);
             Assert.Contains("id=\"chartHisBar_1001\"", html);
 
             Assert.EndsWith("Lathe A,03/04/2024 10:30:00,03/04/2024 13:00:00,O2000,5,3,1,2:00:00,80.00,0:06:00,0:07:00,80.00,0.00,20.00,0.00,0.00,0.00\r\n",
@@ -109,7 +97,7 @@ namespace NCMonitorMVC.Tests
         public void PluralMachiningRecordShowsTheRunsOfEachMachineOfTheGroup()
         {
             var path = "/PluralMachiningRecord/Index?MachineId=-1&Group1Name=North&" + Period;
-            var rows = Cells(Site.Get(path).Text(), "ListMachiningRecTable", 0, 5, 6, 7, 10, 11, 13);
+            var rows = Site.Cells(Site.Get(path).Text(), "ListMachiningRecTable", 0, 5, 6, 7, 10, 11, 13);
 
             Assert.Equal(new[] { "Lathe A", "Lathe A", "Mill B" }, rows.Select(r => r[0]));
             Assert.Equal(new[] { "Lathe A", "O2000", "3", "1", "80", "0:06:00", "0:07:00" }, rows[1]);
@@ -126,7 +114,7 @@ namespace NCMonitorMVC.Tests
             var path = "/NCProcessing/Index?MachineId=1&SpanTime=2&" + Period;
             var html = Site.Get(path).Text();
 
-            var rows = Cells(html, "tbProcess");
+            var rows = Site.Cells(html, "tbProcess");
             Assert.Equal(new[] { "Start 03/04/2024 (Mon) 08:00 start", "O1000(SHAFT)", "4", "4", "1", "1h 30m", "75%", "0:11", "4", "4", "1", "1h 30m", "75%" }, rows[0]);
             Assert.Equal(new[] { "O2000", "4", "2", "0", "1h 30m", "75%", "0:05", "8", "6", "1", "3h 00m", "75%" }, rows[1].Skip(1));
             Assert.Equal(new[] { "O2000", "4", "1", "1", "0h 30m", "25%", "0:10", "12", "7", "2", "3h 30m", "58.3%" }, rows[2].Skip(1));
@@ -141,7 +129,7 @@ namespace NCMonitorMVC.Tests
             // the average cycle time (10, 12, 18, 11 min) when the settings ask for it
             Site.Sql(@"UPDATE monitorsetting SET ""CycleTimeType"" = 2");
             html = Site.Get(path).Text();
-            Assert.Equal("0:12", Cells(html, "tbProcess")[0][7]);
+            Assert.Equal("0:12", Site.Cells(html, "tbProcess")[0][7]);
             Assert.Contains("$('#cycle').html( 2 == 2", html);
             Assert.Contains("{ targets: [12], visible: true,", Site.Get("/MachiningRecord/Index?MachineId=1&" + Period).Text());
         }

@@ -30,12 +30,7 @@ namespace NCMonitorMVC.Tests
 
         private string Get(string path) { return Response(path).Text(); }
 
-        private HttpResponseMessage Post(string path, params string[] nameValues)
-        {
-            var form = new List<KeyValuePair<string, string>>();
-            for (int i = 0; i < nameValues.Length; i += 2) form.Add(new KeyValuePair<string, string>(nameValues[i], nameValues[i + 1]));
-            return browser.PostAsync(Site.Url + path, new FormUrlEncodedContent(form)).Result;
-        }
+        private HttpResponseMessage Post(string path, params string[] nameValues) { return Site.Post(browser, path, nameValues); }
 
         /// <summary>The markup of the tile of a machine, up to the next tile.</summary>
         private static string Tile(string tiles, int machineId)

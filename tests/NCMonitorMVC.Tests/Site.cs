@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Http;
 using System.Text.RegularExpressions;
@@ -28,9 +29,15 @@ namespace NCMonitorMVC.Tests
 
         public static HttpResponseMessage Post(string path, params string[] nameValues)
         {
+            return Post(Client, path, nameValues);
+        }
+
+        /// <summary>Posts the form (name, value, name, value ...) with the given client, e.g. a browser session of its own.</summary>
+        public static HttpResponseMessage Post(HttpClient client, string path, params string[] nameValues)
+        {
             var form = new List<KeyValuePair<string, string>>();
             for (int i = 0; i < nameValues.Length; i += 2) form.Add(new KeyValuePair<string, string>(nameValues[i], nameValues[i + 1]));
-            return Client.PostAsync(Url + path, new FormUrlEncodedContent(form)).Result;
+            return client.PostAsync(Url + path, new FormUrlEncodedContent(form)).Result;
         }
 
         public static string Text(this HttpResponseMessage r)
@@ -63,6 +70,18 @@ namespace NCMonitorMVC.Tests
             for (int i = 0; i < rows.Length; i += 4)
                 Sql(@"INSERT INTO registermcn (""C_id"", ""C_sno"", ""C_name"", ""C_ncmaker"", ""C_group"", ""C_group2"") VALUES (@p0, @p0, @p1, 'FANUC', @p2, @p3)",
                     rows[i], rows[i + 1], rows[i + 2], rows[i + 3]);
+        }
+
+        /// <summary>The cell texts (td or th) of each row of the table's body; the cells of the given indexes when named.</summary>
+        public static List<string[]> Cells(string html, string tableId, params int[] picked)
+        {
+            var body = Regex.Match(html, "id=\"" + tableId + "\".*?<tbody>(.*?)</tbody>", RegexOptions.Singleline).Groups[1].Value;
+            return Regex.Matches(body, "<tr[^>]*>(.*?)</tr>", RegexOptions.Singleline).Cast<Match>().Select(tr =>
+            {
+                var cells = Regex.Matches(tr.Groups[1].Value, "<t[dh][^>]*>(.*?)</t[dh]>", RegexOptions.Singleline).Cast<Match>()
+                    .Select(c => Regex.Replace(Regex.Replace(c.Groups[1].Value, "<[^>]*>", ""), @"\s+", " ").Trim()).ToArray();
+                return picked.Length == 0 ? cells : picked.Select(i => cells[i]).ToArray();
+            }).ToList();
         }
     }
 }

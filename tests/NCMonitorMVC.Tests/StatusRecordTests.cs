@@ -1,4 +1,3 @@
-using System.Collections.Generic;
 using System.Linq;
 using System.Net;
 using System.Text.RegularExpressions;
@@ -33,16 +32,6 @@ namespace NCMonitorMVC.Tests
                 (2, '2024-03-05 15:00', 2000, 1000, 500, 500, 0), (3, '2024-03-04 15:00', 5000, 0, 0, 0, 0)");
         }
 
-        /// <summary>The cell texts of each row of the table's body.</summary>
-        private static List<string[]> Rows(string html, string tableId)
-        {
-            var body = Regex.Match(html, "id=\"" + tableId + "\".*?<tbody>(.*?)</tbody>", RegexOptions.Singleline).Groups[1].Value;
-            return Regex.Matches(body, "<tr>(.*?)</tr>", RegexOptions.Singleline).Cast<Match>()
-                .Select(tr => Regex.Matches(tr.Groups[1].Value, "<td[^>]*>(.*?)</td>", RegexOptions.Singleline).Cast<Match>()
-                    .Select(td => Regex.Replace(Regex.Replace(td.Groups[1].Value, "<[^>]*>", ""), @"\s+", " ").Trim()).ToArray())
-                .ToList();
-        }
-
         [Fact]
         public void StatusRecordShowsTheIntervalsTheTimePerStatusAndTheEnergy()
         {
@@ -50,7 +39,7 @@ namespace NCMonitorMVC.Tests
             var html = Site.Get("/NCStatusRecord/Index?MachineId=1&" + Period).Flat();
 
             // 48 h: running 6 h, alarm 3 h, stop 27 h, running 12 h
-            var rows = Rows(html, "TB_history");
+            var rows = Site.Cells(html, "TB_history");
             Assert.Equal(new[] { "03/04/2024 (Mon) 00:00", "03/04/2024 (Mon) 06:00", "03/04/2024 (Mon) 09:00", "03/05/2024 (Tue) 12:00" }, rows.Select(r => r[1]));
             Assert.Equal(new[] { "6h 00m 00s 12.50%", "3h 00m 00s 6.25%", "1d 03h 00m 00s 56.25%", "12h 00m 00s 25.00%" },
                 Regex.Matches(html, @"class=""space"" style=""display:none;""> (.*?)&nbsp;(.*?) </span>").Cast<Match>().Select(m => m.Groups[1].Value + " " + m.Groups[2].Value));
@@ -72,7 +61,7 @@ namespace NCMonitorMVC.Tests
             TwoMachinesOverTwoDays();
             var html = Site.Get("/NCStatusRecordDayView/Index?MachineId=1&" + Period).Text();
 
-            var rows = Rows(html, "StsRecDayview");
+            var rows = Site.Cells(html, "StsRecDayview");
             Assert.Equal(2, rows.Count);
             // 03/04: running 6 h, alarm 3 h, stop 15 h; 12340 Wh. 03/05: stop 12 h, running 12 h; 7660 Wh.
             Assert.Equal(new[] { "03/04/2024", "25.00%", "0.00%", "12.50%", "0.00%", "62.50%", "0.00%", "12.34 kWh", "6.17 kg-CO2" },
@@ -93,7 +82,7 @@ namespace NCMonitorMVC.Tests
             TwoMachinesOverTwoDays();
             var html = Site.Get("/PluralNCStatusRecord/Index?MachineId=-1&Group1Name=North&" + Period).Flat();
 
-            var rows = Rows(html, "ListStsRecTable");
+            var rows = Site.Cells(html, "ListStsRecTable");
             Assert.Equal(new[] { "Lathe A", "Mill B" }, rows.Select(r => r[1]));
             Assert.Equal(new[] { "37.50%", "0.00%", "6.25%", "0.00%", "56.25%", "0.00%", "20.00 kWh", "10.00 kg-CO2" }, rows[0].Skip(4).Take(8));
             Assert.Equal(new[] { "50.00%", "12.50%", "0.00%", "12.50%", "0.00%", "25.00%", "5.00 kWh", "2.00 kg-CO2" }, rows[1].Skip(4).Take(8));
@@ -119,7 +108,7 @@ namespace NCMonitorMVC.Tests
             Assert.DoesNotContain("id=\"js-modal\"", single);
 
             // no machine chosen: every machine
-            var rows = Rows(Site.Get("/PluralNCStatusRecord/Index?MachineId=0&" + Period).Flat(), "ListStsRecTable");
+            var rows = Site.Cells(Site.Get("/PluralNCStatusRecord/Index?MachineId=0&" + Period).Flat(), "ListStsRecTable");
             Assert.Equal(new[] { "Lathe A", "Mill B", "Drill C" }, rows.Select(r => r[1]));
             Assert.Equal(new[] { "20.00 kWh", "10.00 kg-CO2" }, rows[0].Skip(10).Take(2));
             Assert.Equal(new[] { "---", "---" }, rows[2].Skip(10).Take(2));
