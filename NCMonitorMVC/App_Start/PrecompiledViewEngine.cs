@@ -37,7 +37,6 @@ namespace NCMonitorMVC
                 _types.Add(path, t);
             }
             ViewLocationFormats = PartialViewLocationFormats = MasterLocationFormats = new[] { "~/Views/{1}/{0}.cshtml", "~/Views/Shared/{0}.cshtml" };
-            AreaViewLocationFormats = AreaPartialViewLocationFormats = AreaMasterLocationFormats = new[] { "~/Areas/{2}/Views/{1}/{0}.cshtml", "~/Areas/{2}/Views/Shared/{0}.cshtml" };
             FileExtensions = new[] { "cshtml" };
         }
 

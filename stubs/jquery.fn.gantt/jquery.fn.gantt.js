@@ -5,7 +5,7 @@
  * and weekday names of months/dow and the weekends and holidays marked; one row per source item, its name
  * and desc on the left and its values as bars (from/to as "/Date(ms)/" or dates, label, customClass, desc shown
  * on hover, onItemClick(dataObj) on a click; a click on an empty day calls onAddClick(date, row)). itemsPerPage
- * rows a page, with page buttons; scrollToToday scrolls to today; waitText shows while drawing; onRender after.
+ * rows a page, with page buttons; scrollToToday scrolls to today; onRender after drawing.
  * The postinstall of NCMonitorMVC/package.json copies it to Scripts/.
  */
 (function ($) {
@@ -19,7 +19,7 @@
     function dayOf(d) { return new Date(d.getFullYear(), d.getMonth(), d.getDate()); }
 
     $.fn.gantt = function (options) {
-        var o = $.extend({ source: [], itemsPerPage: 7, months: [], dow: [], holidays: [], waitText: '', scrollToToday: true,
+        var o = $.extend({ source: [], itemsPerPage: 7, months: [], dow: [], holidays: [], scrollToToday: true,
             onItemClick: function () { }, onAddClick: function () { }, onRender: function () { } }, options);
         var holidays = $.map(o.holidays || [], function (h) { return dayOf(toDate(h)).getTime(); });
         var bars = $.map(o.source, function (item) { return item.values; });
@@ -37,7 +37,6 @@
             }
 
             function render() {
-                el.empty().append($('<div class="fn-wait"></div>').text(o.waitText));
                 var rows = o.source.slice(page * o.itemsPerPage, page * o.itemsPerPage + o.itemsPerPage);
                 var left = $('<div class="leftPanel"><div class="spacer"></div></div>');
                 var data = $('<div class="dataPanel"></div>').css('width', days.length * CELL);
