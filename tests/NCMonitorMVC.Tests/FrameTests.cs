@@ -6,27 +6,17 @@ namespace NCMonitorMVC.Tests
     public class FrameTests
     {
         [Fact]
-        public void ConditionFormListsTheGroupsAndMachinesOfRegistermcn()
+        public void ConditionFormListsTheGroupsAndMachinesOfRegistermcnWithThePagesCurrentCondition()
         {
             Site.Machines(1, "Lathe A", "North", "Day", 2, "Mill B", "South", "");
-            var html = Site.Get("/PageCondition/Index?PageName=NCList&ActionName=Index").Text();
+            var html = Site.Get("/PageCondition/Index?PageName=NCList&ActionName=Index&MachineId=2&StartDateTime=2026-12-01T06:00&EndDateTime=2026-12-03T18:30&Group1Name=South").Flat();
 
             Assert.Contains("id=\"main_menu\"", html);
             Assert.Contains("<option value=\"North\" >North</option>", html);
-            Assert.Contains("<option value=\"South\" >South</option>", html);
+            Assert.Contains("<option value=\"South\" selected>South</option>", html);
             Assert.Contains("<option value=\"Day\" >Day</option>", html);
             Assert.Contains("<option value=\"1\" >Lathe A</option>", html);
-            Assert.Contains("<option value=\"2\" >Mill B</option>", html);
-        }
-
-        [Fact]
-        public void ConditionFormShowsThePagesCurrentCondition()
-        {
-            Site.Machines(7, "Lathe A", "North", "", 8, "Mill B", "North", "");
-            var html = Site.Get("/PageCondition/Index?MachineId=8&StartDateTime=2026-12-01T06:00&EndDateTime=2026-12-03T18:30&Group1Name=North").Flat();
-
-            Assert.Contains("<option value=\"8\" selected>Mill B</option>", html);
-            Assert.Contains("<option value=\"North\" selected>North</option>", html);
+            Assert.Contains("<option value=\"2\" selected>Mill B</option>", html);
             Assert.Contains("$('#StartDate').datepicker(\"setDate\", \"12/01/2026\")", html);
             Assert.Contains("id=\"EndTime\" size=\"5\" name=\"EndTime\" class=\"text-center\" style=\"width:107px;\" value=\"18:30\"", html);
         }

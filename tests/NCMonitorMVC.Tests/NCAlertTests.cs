@@ -43,7 +43,6 @@ namespace NCMonitorMVC.Tests
         [Fact]
         public void IndexShowsTheTimeFilterAndTheFormType()
         {
-            Alarms();
             var html = Site.Get("/NCAlert/Index?formType=1").Flat();
 
             Assert.Contains("<select id=\"timeFlag\" name=\"selected_time_filter\"><option value=\"1\">Today</option> "
@@ -73,7 +72,6 @@ namespace NCMonitorMVC.Tests
         [Fact]
         public void LogRecordsTheClientErrorInTheAppsLog()
         {
-            Alarms();
             var message = "ajax_failed " + Guid.NewGuid();
             var answer = PostJson("/Log/Index", "{\"ncError\":{\"error_type\":0,\"exception_message\":\"" + message
                 + "\",\"exception_type\":\"client_log\",\"server_exception_stack\":\"NCAlert/Index\"}}").Text();

@@ -45,6 +45,8 @@ namespace NCMonitorMVC.Tests
         [Fact]
         public void TilesShowEachMachinesStatusAndComputedProgress()
         {
+            // the page, whose script fills #tile with the partial
+            Assert.Contains("<div id=\"tile\" style=\"margin-left:8px;\"></div>", Get("/NCStatusTiling/Index"));
             var tiles = Get("/NCStatusTiling/CurrentTiling?add=none");
 
             var lathe = Tile(tiles, 1);

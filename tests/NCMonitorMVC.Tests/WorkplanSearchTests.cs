@@ -172,6 +172,12 @@ namespace NCMonitorMVC.Tests
         }
 
         [Fact]
+        public void SearchIndexGivesThePeriodPickerItsDates()
+        {
+            Assert.Contains("\"StartDate\":\"2024/03/04\",\"StartTime\":\"00:00\",\"EndDate\":\"2024/03/06\"", Site.Get("/Search/Index?MachineId=1&" + Period).Text());
+        }
+
+        [Fact]
         public void SearchPlanFindsThePlansOfThePeriodByEachConditionKind()
         {
             Func<string, string, string, string[]> programs = (key, condition, value) =>
