@@ -191,8 +191,10 @@ namespace CncCommStandIn
             return isMain ? Constants.ErrDwnMainPrg : Constants.Ok;
         }
 
+        /// <summary>Writes a program file to a path; path 0 (a Mitsubishi file's) is path 1.</summary>
         public short CncDownloadPrg(ushort commID, int regiID, short pathNo, string filePath, bool overWrite, string chgPrgName = "")
         {
+            if (pathNo == 0) pathNo = 1;
             var dir = Machine(commID, regiID);
             if (dir == null) return Constants.ErrUncConn;
             var ret = Source(filePath, @"\.M|\.S|\.P\d", out var source);
@@ -205,7 +207,10 @@ namespace CncCommStandIn
             return ret;
         }
 
-        /// <summary>Writes the program of each path that a PA text (as CncUploadPAStr gives it) holds.</summary>
+        /// <summary>
+        /// Writes the program of each path that a PA text (as CncUploadPAStr gives it) or a Mitsubishi
+        /// file (a part after each "$n" line) holds.
+        /// </summary>
         public short CncDownloadPA(ushort commID, int regiID, string filePath, bool overWrite)
         {
             var dir = Machine(commID, regiID);
@@ -218,11 +223,11 @@ namespace CncCommStandIn
             List<string> part = null;
             for (int i = 0; i < lines.Length; i++)
             {
-                var tag = Regex.Match(lines[i], @"^<.+\.P(\d)>(.*)");
+                var tag = Regex.Match(lines[i], @"^(?:<.+\.P(\d)>|\$(\d))(.*)");
                 if (tag.Success)
                 {
-                    parts[short.Parse(tag.Groups[1].Value)] = part = new List<string>();
-                    if (tag.Groups[2].Value != "") part.Add(tag.Groups[2].Value);
+                    parts[short.Parse(tag.Groups[1].Value + tag.Groups[2].Value)] = part = new List<string>();
+                    if (tag.Groups[3].Value != "") part.Add(tag.Groups[3].Value);
                 }
                 else if (part != null && !(i == lines.Length - 1 && lines[i] == "%")) part.Add(lines[i]);
             }

@@ -161,6 +161,14 @@ namespace ProgramManager.Tests
 
             Assert.Equal("", Message(SendToMachine(false, "O3100", new { name = "O3000.S", type = 2, path = 1 })));
             Assert.Equal("%\nO3000\nM30\n%\n", File.ReadAllText(Machine + "/PATH1/O3100"));
+
+            // Mitsubishi files (no extension, an empty first line): one program goes to path 1, the parts after $1, $2 to their paths
+            Write(Pc + "/sub/O7000", "\nO7000\nM30\n");
+            Write(Pc + "/sub/O8000", "\n$1\nO8000\nM30\n$2\nO8000\nM99\n");
+            Assert.Equal("", Message(SendToMachine(false, "", new { name = "O7000", type = 5, path = 0 }, new { name = "O8000", type = 5, path = 0 })));
+            Assert.Equal("\nO7000\nM30\n", File.ReadAllText(Machine + "/PATH1/O7000"));
+            Assert.Equal("O8000\nM30\n", File.ReadAllText(Machine + "/PATH1/O8000"));
+            Assert.Equal("O8000\nM99\n", File.ReadAllText(Machine + "/PATH2/O8000"));
         }
 
         [Fact]
