@@ -2,8 +2,8 @@
  * Stand-in for the controller communication service (see Program.cs): MibeVio.ICncComm, whose
  * operations that ProgramManager calls work on one folder per machine (registermcn.C_id) in the
  * folder given at the start:
- *   PATH1, PATH2 ...  the programs of each path, one file per program, named as the program; the
- *                     programs of one name on more than one path make a PA program
+ *   PATH1, PATH2 ...  the programs of each path, one file per program, named as the program; on a
+ *                     machine of two or more paths, the programs of one name on every path make a PA program
  *   PD                the PD data, one file each (the machine's PD list)
  *   main              the main program of each path, one line per path (optional)
  *   mode              the operation mode, a number (optional; 6, edit mode, when absent)
@@ -95,7 +95,7 @@ namespace CncCommStandIn
                 pList.Add(Programs(PathFolder(dir, (short)(pList.Count + 1)), (short)(pList.Count + 1)));
             prgInf = new McnPrgInfo
             {
-                paList = pList.SelectMany(l => l).GroupBy(p => p.name).Where(g => g.Count() > 1)
+                paList = pList.SelectMany(l => l).GroupBy(p => p.name).Where(g => pList.Count > 1 && g.Count() == pList.Count)
                     .Select(g => new MltPrgInfo { name = g.Key, prg = g.ToList() }).ToList(),
                 pList = pList,
                 mainPrg = new MainPrgInfo { prg = Programs(Path.Combine(dir, "PD"), 0) }
