@@ -136,13 +136,18 @@ namespace ProgramManager.Tests
         }
 
         [Fact]
-        public void APdSentToThePcWithItsSubProgramsIsSavedAsOneFile()
+        public void APdSentToThePcWithOrWithoutItsSubProgramsIsSavedAsOneFile()
         {
             Write(Machine + "/PD/O1000", "%\n<INFORMATION>\n%\n");
+            Write(Machine + "/PD/O1100", "%\n<INFORMATION>\n(PLAIN)\n%\n");
 
             Assert.Equal("", Message(SendToPc(true, new { name = "O1000", type = 3, path = 0 })));
             Assert.Equal(new[] { "O1000" }, Directory.GetFileSystemEntries(Pc + "/sub").Select(Path.GetFileName));
             Assert.Equal("%\n<INFORMATION>\n%\n", File.ReadAllText(Pc + "/sub/O1000"));
+
+            Assert.Equal("", Message(SendToPc(false, new { name = "O1100", type = 3, path = 0 })));
+            Assert.Equal(new[] { "O1000", "O1100" }, Directory.GetFileSystemEntries(Pc + "/sub").Select(Path.GetFileName).OrderBy(n => n));
+            Assert.Equal("%\n<INFORMATION>\n(PLAIN)\n%\n", File.ReadAllText(Pc + "/sub/O1100"));
         }
 
         [Fact]

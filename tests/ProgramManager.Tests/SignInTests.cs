@@ -7,7 +7,7 @@ namespace ProgramManager.Tests
     public class SignInTests
     {
         [Fact]
-        public void LoginChecksTheIdThenThePasswordThenRefusesOnTheLicence()
+        public void LoginChecksTheIdThenThePasswordThenRefusesOnTheLicenceAndLogoutSignsOut()
         {
             Rows.User(1, "operator", "secret-word", 10, "{}", "{}");
             var browser = new Browser();
@@ -21,6 +21,11 @@ namespace ProgramManager.Tests
             var index = browser.Get("/TransferFile/Index");
             Assert.Equal(HttpStatusCode.Redirect, index.StatusCode);
             Assert.StartsWith("/UserManager/Login", index.Headers.Location.OriginalString);
+
+            // Logout answers "" and takes the sign-in cookie away
+            var signedIn = new Browser("operator");
+            Assert.Equal("", signedIn.Post("/UserManager/Logout").Text());
+            Assert.Null(signedIn.Cookies[Browser.SignInCookieName]);
         }
     }
 }
