@@ -2,6 +2,9 @@
 # fastcgi-mono-server4 behind nginx, all on 127.0.0.1. Source it from the repository root.
 ROOT=$(pwd)
 RUN=$ROOT/.run
+# The database clusters, where the postgres user reaches them (a clone may lie in a folder it
+# cannot enter, such as /root): a folder of /var/tmp named from the clone's path.
+DBRUN=/var/tmp/pg$(echo "$ROOT" | tr / _)
 
 # The database port is the one setting both apps' Web.config name.
 PGPORT=$(grep -o 'Port=[0-9]*' NCMonitorMVC/Web.config | head -1 | cut -d= -f2)
@@ -21,8 +24,8 @@ db_start() {
     runuser -u postgres -- /usr/lib/postgresql/15/bin/pg_ctl -D "$dir" status >/dev/null ||
     runuser -u postgres -- /usr/lib/postgresql/15/bin/pg_ctl -D "$dir" -l "$dir/server.log" -w \
         -o "-p $PGPORT -h 127.0.0.1 -k ''" start >/dev/null
-    if [ -z "$(psql_db -d postgres -tAc "SELECT 1 FROM pg_database WHERE datname='$PGDATABASE'")" ]; then
-        psql_db -d postgres -c "CREATE DATABASE $PGDATABASE"
+    if [ -z "$(psql_db -d postgres -tA -v db="$PGDATABASE" <<< "SELECT 1 FROM pg_database WHERE datname = :'db'")" ]; then
+        psql_db -d postgres -v db="$PGDATABASE" <<< 'CREATE DATABASE :"db"'
         for f in db/*.sql; do psql_db -d "$PGDATABASE" -f "$f"; done
     fi
 }
@@ -35,6 +38,7 @@ serve() {
     mkdir -p "$dir/logs"
     cat > "$dir/nginx.conf" <<CONF
 daemon off;
+user root;
 worker_processes 1;
 pid logs/nginx.pid;
 error_log logs/error.log;
@@ -68,7 +72,7 @@ CONF
 
 unserve() {
     for p in fastcgi nginx; do
-        [ -f "$RUN/$1/$p.pid" ] && kill "$(cat "$RUN/$1/$p.pid")" 2>/dev/null
+        [ -f "$RUN/$1/$p.pid" ] && kill "$(cat "$RUN/$1/$p.pid")" 2>/dev/null || true
         rm -f "$RUN/$1/$p.pid"
     done
     return 0
@@ -89,7 +93,7 @@ cnccomm_start() {
 }
 
 cnccomm_stop() {
-    [ -f "$RUN/cnccomm/pid" ] && kill "$(cat "$RUN/cnccomm/pid")" 2>/dev/null
+    [ -f "$RUN/cnccomm/pid" ] && kill "$(cat "$RUN/cnccomm/pid")" 2>/dev/null || true
     rm -f "$RUN/cnccomm/pid"
     return 0
 }

@@ -1,5 +1,5 @@
 #!/usr/bin/env bash
-# Starts ProgramManager: the database (.run/pgdata, made and loaded from db/ when new), the
+# Starts ProgramManager: the database (pgdata of /var/tmp/pg<clone path>, made and loaded from db/ when new), the
 # communication service stand-in (its machines are the folders in .run/machines) and the app
 # on http://127.0.0.1:<port>/ (default 8081). Runs in the foreground; Ctrl-C stops it.
 set -e
@@ -8,8 +8,9 @@ cd "$(dirname "$0")/.."
 PORT=${1:-8081}
 dotnet build 027_ProgramManager/src/ProgramManager/ProgramManager.csproj -nologo -v q
 dotnet build stubs/CncCommService/CncCommService.csproj -nologo -v q
-db_start "$RUN/pgdata"
-trap 'unserve programmanager; cnccomm_stop; db_stop "$RUN/pgdata"; exit 0' INT TERM
+db_start "$DBRUN/pgdata"
+trap 'unserve programmanager; cnccomm_stop; db_stop "$DBRUN/pgdata"' EXIT
+trap 'exit 0' INT TERM
 cnccomm_start "$RUN/machines"
 serve programmanager 027_ProgramManager/src/ProgramManager "$PORT"
 echo "ProgramManager: http://127.0.0.1:$PORT/UserManager/Login   (Ctrl-C stops it)"

@@ -1,5 +1,5 @@
 #!/usr/bin/env bash
-# Builds everything and runs all tests: a fresh test database (.run/testdb) and the apps served on
+# Builds everything and runs all tests: a fresh test database (testdb of /var/tmp/pg<clone path>) and the apps served on
 # 127.0.0.1, then each test assembly under mono's xunit.console. Prints "N passed, N failed".
 set -e
 cd "$(dirname "$0")/.."
@@ -9,9 +9,9 @@ for p in NCMonitorMVC/NCMonitorMVC.csproj tests/NCMonitorMVC.Tests/NCMonitorMVC.
          tests/ProgramManager.Tests/ProgramManager.Tests.csproj; do
     dotnet build "$p" -nologo -v q
 done
-db_stop "$RUN/testdb"; rm -rf "$RUN/testdb"
-db_start "$RUN/testdb"
-trap 'unserve ncmonitor; unserve programmanager; cnccomm_stop; db_stop "$RUN/testdb"' EXIT
+db_stop "$DBRUN/testdb"; rm -rf "$DBRUN/testdb"
+db_start "$DBRUN/testdb"
+trap 'unserve ncmonitor; unserve programmanager; cnccomm_stop; db_stop "$DBRUN/testdb"' EXIT
 rm -rf "$RUN/testmachines"
 cnccomm_start "$RUN/testmachines"
 serve ncmonitor NCMonitorMVC 8080
