@@ -2,8 +2,8 @@
  * Stand-in for the controller communication service (see Program.cs): MibeVio.ICncComm, whose
  * operations that ProgramManager calls work on one folder per machine (registermcn.C_id) in the
  * folder given at the start:
- *   PATH1, PATH2 ...  the programs of each path, one file per program, named as the program; the
- *                     programs of one name on more than one path make a PA program
+ *   PATH1, PATH2 ...  the programs of each path, one file per program, named as the program; on a
+ *                     machine of two or more paths, the programs of one name on every path make a PA program
  *   PD                the PD data, one file each (the machine's PD list)
  *   main              the main program of each path, one line per path (optional)
  *   mode              the operation mode, a number (optional; 6, edit mode, when absent)
@@ -95,7 +95,7 @@ namespace CncCommStandIn
                 pList.Add(Programs(PathFolder(dir, (short)(pList.Count + 1)), (short)(pList.Count + 1)));
             prgInf = new McnPrgInfo
             {
-                paList = pList.SelectMany(l => l).GroupBy(p => p.name).Where(g => g.Count() > 1)
+                paList = pList.SelectMany(l => l).GroupBy(p => p.name).Where(g => pList.Count > 1 && g.Count() == pList.Count)
                     .Select(g => new MltPrgInfo { name = g.Key, prg = g.ToList() }).ToList(),
                 pList = pList,
                 mainPrg = new MainPrgInfo { prg = Programs(Path.Combine(dir, "PD"), 0) }
@@ -191,8 +191,10 @@ namespace CncCommStandIn
             return isMain ? Constants.ErrDwnMainPrg : Constants.Ok;
         }
 
+        /// <summary>Writes a program file to a path; path 0 (a Mitsubishi file's) is path 1.</summary>
         public short CncDownloadPrg(ushort commID, int regiID, short pathNo, string filePath, bool overWrite, string chgPrgName = "")
         {
+            if (pathNo == 0) pathNo = 1;
             var dir = Machine(commID, regiID);
             if (dir == null) return Constants.ErrUncConn;
             var ret = Source(filePath, @"\.M|\.S|\.P\d", out var source);
@@ -205,7 +207,10 @@ namespace CncCommStandIn
             return ret;
         }
 
-        /// <summary>Writes the program of each path that a PA text (as CncUploadPAStr gives it) holds.</summary>
+        /// <summary>
+        /// Writes the program of each path that a PA text (as CncUploadPAStr gives it) or a Mitsubishi
+        /// file (a part after each "$n" line) holds.
+        /// </summary>
         public short CncDownloadPA(ushort commID, int regiID, string filePath, bool overWrite)
         {
             var dir = Machine(commID, regiID);
@@ -218,11 +223,11 @@ namespace CncCommStandIn
             List<string> part = null;
             for (int i = 0; i < lines.Length; i++)
             {
-                var tag = Regex.Match(lines[i], @"^<.+\.P(\d)>(.*)");
+                var tag = Regex.Match(lines[i], @"^(?:<.+\.P(\d)>|\$(\d))(.*)");
                 if (tag.Success)
                 {
-                    parts[short.Parse(tag.Groups[1].Value)] = part = new List<string>();
-                    if (tag.Groups[2].Value != "") part.Add(tag.Groups[2].Value);
+                    parts[short.Parse(tag.Groups[1].Value + tag.Groups[2].Value)] = part = new List<string>();
+                    if (tag.Groups[3].Value != "") part.Add(tag.Groups[3].Value);
                 }
                 else if (part != null && !(i == lines.Length - 1 && lines[i] == "%")) part.Add(lines[i]);
             }

@@ -136,13 +136,18 @@ namespace ProgramManager.Tests
         }
 
         [Fact]
-        public void APdSentToThePcWithItsSubProgramsIsSavedAsOneFile()
+        public void APdSentToThePcWithOrWithoutItsSubProgramsIsSavedAsOneFile()
         {
             Write(Machine + "/PD/O1000", "%\n<INFORMATION>\n%\n");
+            Write(Machine + "/PD/O1100", "%\n<INFORMATION>\n(PLAIN)\n%\n");
 
             Assert.Equal("", Message(SendToPc(true, new { name = "O1000", type = 3, path = 0 })));
             Assert.Equal(new[] { "O1000" }, Directory.GetFileSystemEntries(Pc + "/sub").Select(Path.GetFileName));
             Assert.Equal("%\n<INFORMATION>\n%\n", File.ReadAllText(Pc + "/sub/O1000"));
+
+            Assert.Equal("", Message(SendToPc(false, new { name = "O1100", type = 3, path = 0 })));
+            Assert.Equal(new[] { "O1000", "O1100" }, Directory.GetFileSystemEntries(Pc + "/sub").Select(Path.GetFileName).OrderBy(n => n));
+            Assert.Equal("%\n<INFORMATION>\n(PLAIN)\n%\n", File.ReadAllText(Pc + "/sub/O1100"));
         }
 
         [Fact]
@@ -161,6 +166,14 @@ namespace ProgramManager.Tests
 
             Assert.Equal("", Message(SendToMachine(false, "O3100", new { name = "O3000.S", type = 2, path = 1 })));
             Assert.Equal("%\nO3000\nM30\n%\n", File.ReadAllText(Machine + "/PATH1/O3100"));
+
+            // Mitsubishi files (no extension, an empty first line): one program goes to path 1, the parts after $1, $2 to their paths
+            Write(Pc + "/sub/O7000", "\nO7000\nM30\n");
+            Write(Pc + "/sub/O8000", "\n$1\nO8000\nM30\n$2\nO8000\nM99\n");
+            Assert.Equal("", Message(SendToMachine(false, "", new { name = "O7000", type = 5, path = 0 }, new { name = "O8000", type = 5, path = 0 })));
+            Assert.Equal("\nO7000\nM30\n", File.ReadAllText(Machine + "/PATH1/O7000"));
+            Assert.Equal("O8000\nM30\n", File.ReadAllText(Machine + "/PATH1/O8000"));
+            Assert.Equal("O8000\nM99\n", File.ReadAllText(Machine + "/PATH2/O8000"));
         }
 
         [Fact]
