@@ -27,6 +27,12 @@ namespace ProgramManager.Tests
                 .Select(m => m.Groups[1].Value + "=" + m.Groups[2].Value).ToArray();
         }
 
+        /// <summary>The ids of the page's disabled buttons, in page order.</summary>
+        private static string[] DisabledButtons(string html)
+        {
+            return Regex.Matches(html, "<button id=\"([^\"]*)\"[^>]*disabled").Cast<Match>().Select(m => m.Groups[1].Value).ToArray();
+        }
+
         [Fact]
         public void AnAdministratorSeesEveryMachineAndFolderButTheHiddenMakers()
         {
@@ -39,6 +45,7 @@ namespace ProgramManager.Tests
             Assert.Equal(new[] { "=All machines", "Day=Day", "Night=Night" }, Options(html, "group2"));
             Assert.Contains("<option value=\"1\" data-group1=\"North\" data-group2=\"Day\">Lathe A</option>", html);
             Assert.Equal(new[] { "10=Programs", "11=Archive" }, Options(html, "pcFolder"));
+            Assert.Empty(DisabledButtons(html));
         }
 
         [Fact]
@@ -51,6 +58,8 @@ namespace ProgramManager.Tests
             Assert.Equal(new[] { "1=Lathe A", "6=Grinder F" }, Options(html, "machine"));
             Assert.Equal(new[] { "=All machines", "North=North" }, Options(html, "group1"));
             Assert.Equal(new[] { "11=Archive" }, Options(html, "pcFolder"));
+            Assert.Equal(new[] { "mcSendPc", "mcSendMc", "mcDelete", "pcEdit", "pcDelete", "pcCut", "pcPaste", "pcRename", "pcNewFolder", "pcSave" },
+                DisabledButtons(html));
         }
 
         [Fact]
