@@ -417,7 +417,7 @@ WriteLiteral("\", backgroundColor: \"");
 
             
             #line 105 "..\..\..\Views\PluralNCStatusRecord\_PluralNCStatusPower.cshtml"
-                                                                       Write(colorBack[countNc-i-1]);
+                                                                       Write(colorBack[i]);
 
             
             #line default
@@ -426,7 +426,7 @@ WriteLiteral("\", borderColor: \"");
 
             
             #line 105 "..\..\..\Views\PluralNCStatusRecord\_PluralNCStatusPower.cshtml"
-                                                                                                                Write(colorBorder[countNc-i-1]);
+                                                                                                                Write(colorBorder[i]);
 
             
             #line default
