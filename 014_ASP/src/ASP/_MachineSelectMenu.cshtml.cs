@@ -131,7 +131,7 @@ WriteLiteral("\" min-width=\"100\" v-model=\"selMachineName\" v-on:input=\"onCha
 "ne_id\r\n                        ed.macine_name = this.selMachineName.macine_name\r\n" +
 "                    }\r\n                    this.$emit(\'input\', ed)\r\n              " +
 "  },\r\n                setMachineNameOption: function () {\r\n                    " +
-"//機械選択option設定\r\n                    var mlist = this.machineInfoList\r\n         " +
+"//機械選択option設定\r\n                    var mlist = this.machineInfoList.slice()\r\n         " +
 "           var group1 = this.selectG1\r\n                    var group2 = this.sele" +
 "ctG2\r\n                    if (group1 != null && group1 != \"\") {\r\n                " +
 "        mlist = mlist.filter(function (value) {\r\n                            retur" +
@@ -164,12 +164,12 @@ WriteLiteral("\" })\r\n                    }\r\n                    this.selMach
 "},\r\n            updated: function () {\r\n            },\r\n            computed: {\r\n  " +
 "              group1NameOption: function () {\r\n                    var g1o = new Ar" +
 "ray();\r\n                    if (this.group1List !=null) {\r\n                       " +
-" g1o = this.group1List\r\n                        g1o.unshift(\'\')\r\n                    }\r" +
+" g1o = this.group1List.slice()\r\n                        g1o.unshift(\'\')\r\n                    }\r" +
 "\n                    else {\r\n                        g1o.push(\'\')\r\n              " +
 "      }\r\n                    return g1o\r\n                },\r\n                group" +
 "2NameOption: function () {\r\n\r\n                    var g2o = new Array();\r\n          " +
 "          if (this.group2List != null) {\r\n                        g2o = this.group2Li" +
-"st\r\n                        g2o.unshift(\'\')\r\n                    }\r\n                 " +
+"st.slice()\r\n                        g2o.unshift(\'\')\r\n                    }\r\n                 " +
 "   else {\r\n                        g2o.push(\'\')\r\n                    }\r\n               " +
 "     return g2o\r\n                },\r\n            }\r\n        });\r\n</script>\r\n\r\n<style>" +
 "\r\n.v-text-field--filled>.v-input__control>.v-input__slot, .v-text-field--full-wi" +
