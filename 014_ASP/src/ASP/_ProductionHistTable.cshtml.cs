@@ -87,7 +87,7 @@ WriteLiteral(") </v-col>\r\n                    <v-col cols=\"6\"  >\r\n        
 // Vuetify's All choice. Because pageLength is a prop, a change of page size is not kept here;
 // updatePageLength passes it on to the parent.
 WriteLiteral(@"""
-                                  single-linef
+                                  single-line
                                   hide-details
                      ></v-text-field>
                     </v-col>
@@ -431,7 +431,7 @@ WriteLiteral(@"' }
 
             },
             changeRate: function (r) {
-                return Math.floor(r*100)/100
+                return Math.floor(Number(r + 'e2'))/100
             },
             GetMcRecLink: function (st) {
                 var ret = """);
@@ -470,7 +470,7 @@ WriteLiteral("\"\r\n                ret=ret+\"?\"+st\r\n                return r
 "(\'cal-detail\', ar)\r\n            },\r\n            updatePageLength: function (num) {\r" +
 "\n                this.$emit(\"page-length\", num)\r\n            },\r\n            finCalC" +
 "ount: function (num) {\r\n                //console.log(\"fin\"+num)\r\n               " +
-" this.load1[num]=false\r\n            },\r\n        },\r\n        computed: {\r\n           " +
+" this.$set(this.load1, num, false)\r\n            },\r\n        },\r\n        computed: {\r\n           " +
 " tableItems: function () {\r\n                return this.$props.value.Items\r\n     " +
 "       },\r\n        },\r\n    });\r\n\r\n</script>\r\n\r\n<style>\r\n    /*form IE11*/\r\n    " +
 ".v-data-footer__select {\r\n        flex-basis: auto;\r\n    }\r\n\r\n    .v-select {\r\n " +
