@@ -246,5 +246,15 @@ namespace ProgramManager.Tests
             Assert.Equal(Message("MsgErrDirectoryNotFound"), (string)Post("CreateFolderNodes", "rootFolderID", "21"));
             Assert.Equal(Message("MsgErrComError"), (string)Post("CreateFolderNodes", "rootFolderID", "99"));
         }
+
+        [Fact]
+        public void AUserReachesOnlyTheFoldersOfItsRow()
+        {
+            Rows.User(6, "limited", "limited-word", 3, "{}", "{\"write\":[21]}");
+            var limited = new Browser("limited");
+
+            Assert.Equal(Message("MsgErrComError"), (string)Json(limited.Post("/TransferFile/CreateFolderNodes", "rootFolderID", "20")));
+            Assert.Equal(Message("MsgErrDirectoryNotFound"), (string)Json(limited.Post("/TransferFile/CreateFolderNodes", "rootFolderID", "21")));
+        }
     }
 }

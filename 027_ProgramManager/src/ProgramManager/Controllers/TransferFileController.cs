@@ -623,7 +623,11 @@ namespace ProgramManager.Controllers
             try
             {
                 var inputStream = new StreamReader(Request.InputStream, Encoding.UTF8, true);
-                JObject requestForm = JObject.Parse(inputStream.ReadToEnd());
+                JObject requestForm;
+                using (inputStream)
+                {
+                    requestForm = JObject.Parse(inputStream.ReadToEnd());
+                }
 
                 int machinId = int.Parse(requestForm["machinID"].ToString());
                 int machinePathSize = int.Parse(requestForm["machinePathSize"].ToString());
@@ -636,6 +640,7 @@ namespace ProgramManager.Controllers
                 List<NCFileInfo> sendFilesInfo = JsonConvert.DeserializeObject<List<NCFileInfo>>(requestForm["files"].ToString());
                 PDFileOptions option = JsonConvert.DeserializeObject<PDFileOptions>(
                         requestForm["options"].ToString());
+                EnsureNamesWithinRoot(pcRootDirPath, requestForm["pcPath"].ToString(), sendFilesInfo.Select(x => x.name));
                 inputStream.Close();
 
                 if (pcRootDirPath == "")
@@ -754,7 +759,11 @@ namespace ProgramManager.Controllers
             try
             {
                 var inputStream = new StreamReader(Request.InputStream, Encoding.UTF8, true);
-                JObject requestForm = JObject.Parse(inputStream.ReadToEnd());
+                JObject requestForm;
+                using (inputStream)
+                {
+                    requestForm = JObject.Parse(inputStream.ReadToEnd());
+                }
 
                 int machinId = int.Parse(requestForm["machinID"].ToString());
                 int pcFloderId = int.Parse(requestForm["pcFloderId"].ToString());
@@ -765,6 +774,8 @@ namespace ProgramManager.Controllers
                 byte wearOffsetOption = int.Parse(requestForm["wearOffsetOption"].ToString()) == 0 ? (byte)1 : (byte)0;
                 overwrite = bool.Parse(requestForm["overwrite"].ToString());
                 string newName = requestForm["newName"].ToString();
+                EnsureNamesWithinRoot(pcRootDirPath, requestForm["pcPath"].ToString(), sendFilesInfo.Where(x => x.type != (int)NCFileType.MultiProgram).Select(x => x.name));
+                EnsureNamesWithinRoot(pcRootDirPath, requestForm["pcPath"].ToString(), sendFilesInfo.Where(x => x.type == (int)NCFileType.MultiProgram).SelectMany(x => x.programFiles).Select(x => x.name));
                 inputStream.Close();
 
                 if (pcRootDirPath == "")
@@ -788,7 +799,7 @@ namespace ProgramManager.Controllers
                             foreach (var pgFile in file.programFiles)
                             {
                                 result = machineOperationService.SendFileToMachine(
-                                   machinId, pgFile, pcPath, overwrite, option, wearOffsetOption, newName, out _);
+                                   machinId, pgFile, pcPath, overwrite, option, wearOffsetOption, newName, out enMessage);
 
                                 if (result != 0)
                                 {
@@ -912,7 +923,9 @@ namespace ProgramManager.Controllers
             }
 
             var pCDataFolder = folders?.Find(x => x.C_id == id);
-            if (pCDataFolder == null || string.IsNullOrEmpty(pCDataFolder.C_folderPath))
+            var user = (UserManagementViewModel)TempData.Peek("User") ?? new PostgreDatabaseService().GetLoggedInUserInfo(User.Identity.Name);
+            if (pCDataFolder == null || string.IsNullOrEmpty(pCDataFolder.C_folderPath)
+                || (user != null && user.Level != (int)UserLevel.Administrator && !user.AllowedFolderID.Contains(id)))
             {
                 return "";
             }
