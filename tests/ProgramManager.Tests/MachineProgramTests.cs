@@ -181,9 +181,13 @@ namespace ProgramManager.Tests
         {
             Write(Pc + "/sub/O2000.M", "%\nO2000(NEW)\nM30\n%\n");
             Write(Pc + "/sub/O3000.M", "%\nO3000\nM30\n%\n");
+            // a program number given with a colon, an O later in the line
+            Write(Machine + "/PATH1/O4000", "%\nO4000\nM30\n%\n");
+            Write(Pc + "/sub/O4000.M", "%\n:4000(OP10)\nM30\n%\n");
 
-            var conflicts = Json(SendToMachine(false, "", new { name = "O2000.M", type = 2, path = 1 }, new { name = "O3000.M", type = 2, path = 1 }));
-            Assert.Equal(new[] { "O2000.M: O2000" }, conflicts.Select(f => f["name"] + ": " + f["programNameList"]));
+            var conflicts = Json(SendToMachine(false, "", new { name = "O2000.M", type = 2, path = 1 }, new { name = "O3000.M", type = 2, path = 1 },
+                new { name = "O4000.M", type = 2, path = 1 }));
+            Assert.Equal(new[] { "O2000.M: O2000", "O4000.M: :4000" }, conflicts.Select(f => f["name"] + ": " + f["programNameList"]));
             Assert.Equal("%\nO2000\nM30\n%\n", File.ReadAllText(Machine + "/PATH1/O2000"));
             Assert.True(File.Exists(Machine + "/PATH1/O3000"));
 

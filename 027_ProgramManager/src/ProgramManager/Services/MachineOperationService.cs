@@ -57,10 +57,21 @@ namespace ProgramManager.Services
                  ushort commId;
                 // A non-zero return from GetCommId means no ID was granted, so the channel is
                 // closed before throwing and the caller gets no half-open object.
-                if (_cncComm.GetCommId(out commId) != 0)
+                try
                 {
-                    EndCommunication();
-                    throw new System.ServiceModel.ServerTooBusyException("Failed to get communication ID.");
+                    if (_cncComm.GetCommId(out commId) != 0)
+                    {
+                        EndCommunication();
+                        throw new System.ServiceModel.ServerTooBusyException("Failed to get communication ID.");
+                    }
+                }
+                catch (Exception)
+                {
+                    ((IClientChannel)_cncComm)?.Abort();
+                    _cncChannel?.Abort();
+                    _cncComm = null;
+                    _cncChannel = null;
+                    throw;
                 }
                 _commID = commId;
             }
@@ -618,10 +629,10 @@ namespace ProgramManager.Services
                         }
                         else if (fileStr.Contains('O') || fileStr.Contains(':')) // O1234
                         {
-                            // The 'O' position is checked first, and ':' only when the line has no
-                            // 'O'; either way the mark must open the line.
+                            // The 'O' position is checked first, and ':' only when 'O' does not
+                            // open the line; either way the mark must open the line.
                             var pos = fileStr.IndexOf('O');
-                            if (pos == -1)
+                            if (pos != 0)
                             {
                                 pos = fileStr.IndexOf(':');
                             }
@@ -687,7 +698,14 @@ namespace ProgramManager.Services
             {
                 if (_commID != 0)
                 {
-                    _cncComm.FreeCommId(_commID);
+                    try
+                    {
+                        _cncComm.FreeCommId(_commID);
+                    }
+                    catch (Exception)
+                    {
+                        // Throw away
+                    }
                     _commID = 0;
                 }
                 if (_cncComm != null)
