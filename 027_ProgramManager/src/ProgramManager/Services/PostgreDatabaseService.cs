@@ -31,8 +31,8 @@ namespace ProgramManager.Services
         public UserManagementViewModel GetLoginUserInfo(AccountViewModel loginUserAccount)
         {
             // Assumed arguments are validated as non-null by caller.
-            var context = new DBContextMsetting();
-
+            using (var context = new DBContextMsetting())
+            {
             // retrieve record from database
             // Once all data was retrieved, execute query as IEnumerable type.
             IEnumerable<LoginUserModel> IuserInfos = context.loginuserinfos.Where(p => p.C_loginId == loginUserAccount.ID);
@@ -74,6 +74,7 @@ namespace ProgramManager.Services
             }
 
             return null;
+            }
         }
 
         /// <summary>
@@ -82,8 +83,8 @@ namespace ProgramManager.Services
         /// </summary>
         public UserManagementViewModel GetLoggedInUserInfo(string userID)
         {
-            var context = new DBContextMsetting();
-
+            using (var context = new DBContextMsetting())
+            {
             // Once all data was retrieved, execute query as IEnumerable type.
             IEnumerable<LoginUserModel> IuserInfos = context.loginuserinfos.Where(p => p.C_loginId == userID);
 
@@ -115,6 +116,7 @@ namespace ProgramManager.Services
             }
 
             return null;
+            }
         }
 
         /// <summary>
@@ -123,8 +125,8 @@ namespace ProgramManager.Services
         /// </summary>
         public void SaveThemeSetting(int userID, bool darkTheme)
         {
-            var context = new DBContextMsetting();
-
+            using (var context = new DBContextMsetting())
+            {
             // retrieve record from database
             LoginUserModel loginUser = context.loginuserinfos.Find(userID);
 
@@ -138,6 +140,7 @@ namespace ProgramManager.Services
             // C_settings.
             context.Entry(loginUser).State = System.Data.Entity.EntityState.Modified;
             context.SaveChanges();
+            }
         }
 
         /// <summary>
@@ -234,7 +237,8 @@ namespace ProgramManager.Services
             List<string> menuItems_group1 = new List<string>();
             List<string> menuItems_group2 = new List<string>();
 
-            var context = new DBContextMsetting();
+            using (var context = new DBContextMsetting())
+            {
             foreach (var adata in context.registermcn.OrderBy(p => p.C_sno))
             {
                 // A machine whose maker text contains any of these markers is left out for every
@@ -252,6 +256,7 @@ namespace ProgramManager.Services
 
                     AllowedMCList.Add(socket);
                 }
+            }
             }
 
             if (AllowedMCList.Count == 0)
@@ -328,8 +333,10 @@ namespace ProgramManager.Services
         {
             List<PCDataFolder> folderInfo = new List<PCDataFolder>();
 
-            var context = new DBContextMsetting();
-            folderInfo = context.pcdatafolder.OrderBy(p => p.C_id).ToList();
+            using (var context = new DBContextMsetting())
+            {
+                folderInfo = context.pcdatafolder.OrderBy(p => p.C_id).ToList();
+            }
 
             return folderInfo;
         }
