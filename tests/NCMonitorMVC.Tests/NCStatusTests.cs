@@ -138,6 +138,10 @@ namespace NCMonitorMVC.Tests
             Assert.DoesNotContain("Mill B", Get("/NCStatusTiling/CurrentTiling?add=none"));
             // the list is the start page; its menu shows the groups chosen
             Assert.Contains("$(\"#sel-group1-name\").val(\"North Bay\")", Get("/"));
+            // the name is written into the script as a JavaScript string, not HTML-encoded
+            cookies.Add(new Uri(Site.Url), new Cookie("MonitorGroup1Name", "R%26D", "/"));
+            Post("/NCList/SetGroupFilter");
+            Assert.Contains("$(\"#sel-group1-name\").val(\"R&D\")", Get("/"));
         }
 
         [Fact]
