@@ -79,11 +79,11 @@ WriteLiteral("\r\n");
         if (@ViewBag.c_unit == 0){
             sum = sum + Model.ElementAt(i).C_percent;
             sum = sum > 99.99 ? 100.0 : sum; 
-            percent += string.Format("{0}", sum);
+            percent += string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0}", sum);
         } else {
             sum = sum + Model.ElementAt(i).P_percent;
             sum = sum > 99.99 ? 100.0 : sum; 
-            percent += string.Format("{0}", sum); 
+            percent += string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0}", sum); 
         }
         percent = i < graphCount - 1 ? percent + "," : percent;
     }
