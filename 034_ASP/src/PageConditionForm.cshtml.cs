@@ -1126,10 +1126,10 @@ WriteLiteral(@";
             #line default
             #line hidden
 WriteLiteral(@"""){
-                    $('select#machine_name').append('<option value=' + jdata[i].machine_id + ' selected>' + jdata[i].macine_name + '</option>');
+                    $('select#machine_name').append($('<option>').val(jdata[i].machine_id).text(jdata[i].macine_name).attr('selected', 'selected'));
                     sel = 0;
                 }else{
-                    $('select#machine_name').append('<option value=' + jdata[i].machine_id + '>' + jdata[i].macine_name + '</option>');
+                    $('select#machine_name').append($('<option>').val(jdata[i].machine_id).text(jdata[i].macine_name));
                 }
             }
         }
