@@ -60,7 +60,7 @@ namespace ASP {
   
     String data     = "";
     int    size     = 0;
-    String[] color  = new string[6];
+    String[] color  = new string[Model.Count()];
 
     size = Model.Count();
     for(int k=0; k<size; k++){
