@@ -159,7 +159,7 @@ WriteLiteral(@";
         var p = Object.assign({}, plan)
         p.name = el.MachineN.macine_name
         p.desc = el.wplan1.C_ProgName1
-        if (el.wplan1.C_reserve1 != """") {
+        if (el.wplan1.C_reserve1 != null && el.wplan1.C_reserve1 != """") {
             p.desc = p.desc + "", "" + el.wplan1.C_reserve1
         }
         if (p.desc == """") {
