@@ -372,7 +372,7 @@ WriteLiteral("   </td>\r\n                        ");
 WriteLiteral("\r\n                        <td>");
 
 Write(Html.ActionLink(SharedString.WorkPlanReuse, "CreateBatchData", "PluralWorkplan",
-                                 new { MachineId = item.MachineN.machine_id, StartDateTime = item.wplan1.C_periods, EndDateTime = item.wplan1.C_periode, C_reserve1 = item.wplan1.C_reserve1, C_reserve2 = item.wplan1.C_reserve2, C_reserve3 = item.wplan1.C_reserve3, C_reserve4 = item.wplan1.C_reserve4, C_reserve5 = item.wplan1.C_reserve5, C_ProgName1 = item.wplan1.C_ProgName1, C_ProgCommennt1 = item.wplan1.C_ProgCommennt1, C_target = item.wplan1.C_target, Pgroup1Name = ViewBag.Group1, Pgroup2Name = ViewBag.Group2, C_PlanCycletime = item.wplan2.C_PlanCycletime, C_PlanRunningRate = item.wplan2.C_PlanRunningRate, C_PlanSetuptime = item.wplan2.C_PlanSetuptime }, ""));
+                                 new { MachineId = item.MachineN.machine_id, StartDateTime = item.wplan1.C_periods, EndDateTime = item.wplan1.C_periode, C_reserve1 = item.wplan1.C_reserve1, C_reserve2 = item.wplan1.C_reserve2, C_reserve3 = item.wplan1.C_reserve3, C_reserve4 = item.wplan1.C_reserve4, C_reserve5 = item.wplan1.C_reserve5, C_ProgName1 = item.wplan1.C_ProgName1, C_ProgCommennt1 = item.wplan1.C_ProgCommennt1, C_target = item.wplan1.C_target, Pgroup1Name = ViewBag.Group1, Pgroup2Name = ViewBag.Group2, C_PlanCycletime = item.wplan2.C_PlanCycletime, C_PlanRunningRate = item.wplan2.C_PlanRunningRate, C_PlanSetuptime = item.wplan2.C_PlanSetuptime }, null));
 
 WriteLiteral("\r\n                        </td>\r\n                        ");
 
