@@ -120,7 +120,7 @@ WriteLiteral(">\r\n    <tr>\r\n        <th");
 
 // With rowspan 2 these header cells fill both header rows, leaving the second row only for the
 // sub-headings under the two machine groups.
-WriteLiteral(" colspan=\'2\'");
+WriteLiteral(" colspan=\'1\'");
 
 WriteLiteral(" rowspan=\'2\' ");
 
@@ -319,9 +319,11 @@ WriteLiteral(">\r\n");
 WriteLiteral("                ");
 
            // ActionLink throws ArgumentException when its link text is null or empty, so a plan
-           // with no CarrierName stops the whole page; the same holds for WipLotName and both
-           // machine codes below. The cast selects the string link-text overload.
+           // with no CarrierName gets an empty cell instead of a link; WipLotName and both
+           // machine codes below still need a value. The cast selects the string link-text overload.
+           if (!string.IsNullOrEmpty((string)item.CarrierName)) {
            Write(Html.ActionLink((string)item.CarrierName, "CreateCal", "ProductionPrPlan", new { productionPrPlanId = item.ProductionPrPlanId, edit = 1 }, null));
+           }
 
 WriteLiteral("\r\n            </td>\r\n");
 
