@@ -18,8 +18,7 @@ namespace ASP {
     #line hidden
     
     /// <summary>
-    /// Typed view over a list of records; because of Model.ElementAt(0) below, an empty list throws
-    /// right after the leading newline is written.
+    /// Typed view over a list of records; an empty list renders zero totals.
     /// </summary>
     public class _Page_Views_PluralNCStatusRecord__PluralNCStatusPower_cshtml : System.Web.Mvc.WebViewPage<System.Collections.Generic.List<NCMonitorMVC.Models.NCStatusRecordContext>> {
 
@@ -45,7 +44,7 @@ WriteLiteral("\r\n");
  double ai = 0;
     // The emission coefficient comes from the first record only, is divided by 1000, and is
     // applied to the summed total of all records.
-    double aj = Model.ElementAt(0).PowerIncrese.C_coeco2/1000;
+    double aj = Model.Count > 0 ? Model.ElementAt(0).PowerIncrese.C_coeco2/1000 : 0;
 
 
             
@@ -71,7 +70,7 @@ WriteLiteral("\r\n");
             #line hidden
 
 // The overlay and modal stay display:none until the click script adds the open class. The
-// modal-open buttons have opacity 0 but sit at z-index 99, so they still take clicks. unTouchable
+// modal-open buttons have opacity 1 and sit at z-index 99, so they take clicks. unTouchable
 // turns off pointer events while the popup is open. This chunk also opens the modal container.
 WriteLiteral("\r\n\r\n<style>\r\n    .overlay{ position:fixed; top:0; left:0; width:100%; height:100%; back" +
 "ground:black; opacity:.6; display:none; z-index:0; }\r\n    .overlay.open{displ" +
@@ -86,10 +85,10 @@ WriteLiteral("\r\n\r\n<style>\r\n    .overlay{ position:fixed; top:0; left:0; wi
 "form: rotate(45deg); }\r\n    .modal-close span:nth-child(2){ transform: rotat" +
 "e(-45deg); }\r\n\r\n    .modal p{ position:absolute; top:50%; left:50%; text-align" +
 ":center; transform:translate(-50%, -50%); z-index:10; font-size:14px; }\r\n  " +
-"  .modal-contents{ position: relative; width:calc(100%-40px); height:400px; " +
+"  .modal-contents{ position: relative; width:calc(100% - 40px); height:400px; " +
 "overflow:hidden; margin-top:50px; }\r\n\r\n    .modal-open{ cursor:pointer; font" +
 "-size:15pt; background-color:transparent; border-color:transparent; z-index" +
-":99; opacity:0.0; }\r\n\r\n    .modal-value{ position:absolute; left:40px; top:20p" +
+":99; opacity:1.0; }\r\n\r\n    .modal-value{ position:absolute; left:40px; top:20p" +
 "x; font-size:15pt; }\r\n\r\n    .modal-sample{ position:absolute; top:50%; left:" +
 "50%; text-align:center; transform:translate(-50%, -50%); z-index:20; font-si" +
 "ze:100pt; color:red; background-color:rgba(0,0,0,0); opacity:0.3;}\r\n\r\n    .u" +
