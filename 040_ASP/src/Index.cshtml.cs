@@ -1042,9 +1042,9 @@ WriteLiteral("\r\n                    $(\'#btndetail\', row).prop(\"disabled\", 
 "     }\r\n                ");
 
 WriteLiteral("\r\n                if(data.C_PlanType==0){\r\n                    if(data.C_preset >" +
-"= 0){\r\n                        $(\'td.cl-planD\',row).addClass(\'planMcPreset1d\')\r\n  " +
+"= 0){\r\n                        $(\'td.cl-planT\',row).addClass(\'planMcPreset1d\')\r\n  " +
 "                  }\r\n                    if(data.C_preset2 >= 0){\r\n                " +
-"        $(\'td.cl-planT\',row).addClass(\'planMcPreset1d\')\r\n                    }\r\n    " +
+"        $(\'td.cl-planD\',row).addClass(\'planMcPreset1d\')\r\n                    }\r\n    " +
 "            }\r\n            },\r\n\r\n            ");
 
 WriteLiteral("\r\n            language: {\r\n                ");
@@ -1421,7 +1421,7 @@ WriteLiteral("\' == \'ja\') ? \'10pt\' : \'9pt\');\r\n        $(\'#NCListTableVi
 "                                                             : ($(window).width() - 80) + \'px\');\r\n    }" +
 "\r\n\r\n</script>\r\n\r\n<style>\r\n    .main_menu     { position:fixed;    top:0px; left:0p" +
 "x; width:100%; height:58px; z-index:1; }\r\n    .main_contents { position:absolute; t" +
-"op:0px; left:0px; width:calc(100%-80px); padding:53px 0px 30px 40px; z-index:-1; }\r" +
+"op:0px; left:0px; width:calc(100% - 80px); padding:53px 0px 30px 40px; z-index:-1; }\r" +
 "\n    .main_footer   { position:fixed; bottom:0px; left:0px; width:100%; height:48px" +
 "; }\r\n\r\n    th { text-align:center !important; vertical-align:middle !important; pad" +
 "ding:5px 2px !important; white-space:normal !important; }\r\n    td { text-align:cen" +
