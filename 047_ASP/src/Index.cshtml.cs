@@ -114,7 +114,7 @@ WriteLiteral("></div>\r\n");
 
 WriteLiteral("</div>\r\n");
 
-WriteLiteral("<form ");
+WriteLiteral("<div ");
 
 WriteLiteral("id=\"form1\"");
 
@@ -241,7 +241,7 @@ WriteLiteral("\"");
 // visibility check, a second press changes nothing.
 WriteLiteral(" onclick=\"return btnGraphClick();\"");
 
-WriteLiteral(" />\r\n            </div>\r\n            <button");
+WriteLiteral(" />\r\n            </div>\r\n            <button type=\"button\"");
 
 WriteLiteral(" class=\"btn btn-default float-btn\"");
 
@@ -265,7 +265,7 @@ WriteLiteral(" class=\"btn btn-default float-btn\"");
 // The ! button opens the same pop-up as PluralStsBtn through its own handler in the closing
 // script. That handler also toggles .divAlm00, .divAlm50 and .cSwitch, then calls
 // hideConditionForm from the power partial.
-WriteLiteral(" id=\"viewInfo\"");
+WriteLiteral(" id=\"viewInfo\" type=\"button\"");
 
 WriteLiteral(">!</button>\r\n        </p>\r\n");
 
@@ -369,7 +369,7 @@ WriteLiteral("                        ");
             
             #line default
             #line hidden
-WriteLiteral("\r\n                    </table>\r\n                </div>\r\n            </tr>\r\n");
+WriteLiteral("\r\n                    </table>\r\n                </div>\r\n");
 
             
             #line 65 "..\..\Views\PluralNCStatusRecord\Index.cshtml"
@@ -483,7 +483,7 @@ WriteLiteral("\"");
 
 WriteLiteral(" onclick=\"return btnGraphClick();\"");
 
-WriteLiteral(" />\r\n            </div>\r\n            <button");
+WriteLiteral(" />\r\n            </div>\r\n            <button type=\"button\"");
 
 WriteLiteral(" class=\"btn btn-default float-btn\"");
 
@@ -585,7 +585,7 @@ WriteLiteral("\r\n                        </td>   <!-- td id=\"centening-in\" --
             #line default
             #line hidden
 WriteLiteral("                </tr>\r\n            </tbody>\r\n        </table>\r\n    </div>\r\n\r\n" +
-"</form>\r\n");
+"</div>\r\n");
 
             
             #line 108 "..\..\Views\PluralNCStatusRecord\Index.cshtml"
@@ -650,7 +650,7 @@ WriteLiteral("\";\r\n        var end_date = \"");
 // addClassDivCondition is a function declaration, so it can be called before it appears. It makes
 // a DataTable of every .dataTable and renumbers rows on search, length, draw, shown and
 // column-visibility events: addClassMachineRow adds a class built from each row's current
-// position, e.g. the third .machine_row gets ".machine_row2" and the third .machine_list_in gets
+// position, e.g. the third .machine_row gets "machine_row2" and the third .machine_list_in gets
 // "machine_list_in2". PluralStsBtn starts unTouchable and .float-btn elements get float-unVisible.
 // A FilteringMenu cookie of 'OFF' hides every .all_area and applies the compact paddings;
 // otherwise the paddings follow .all_area's current state.
@@ -668,7 +668,7 @@ WriteLiteral("\";\r\n\r\n        addClassDivCondition();\r\n        function add
 "         list_table.on(\'column-visibility.dt\', function () {\r\n                addCl" +
 "assMachineRow();\r\n            });\r\n        }\r\n        addClassMachineRow();\r\n       " +
 " function addClassMachineRow() {\r\n            for (var i = 0; i < $(\".machine_row" +
-"\").length; i++) {\r\n                $(\".machine_row\").eq(i).addClass(\".machine_ro" +
+"\").length; i++) {\r\n                $(\".machine_row\").eq(i).addClass(\"machine_ro" +
 "w\" + i);\r\n                $(\".machine_list_in\").eq(i).addClass(\"machine_list_in" +
 "\" + i);\r\n            }\r\n        }\r\n\r\n        $(\"#PluralStsBtn\").addClass(\"unTou" +
 "chable\");\r\n        $(\".float-btn\").addClass(\"float-unVisible\");\r\n\r\n        if ($.c" +
