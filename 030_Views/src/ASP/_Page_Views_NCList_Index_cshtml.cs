@@ -1010,10 +1010,10 @@ WriteLiteral(@"
 WriteLiteral(@"
                 if(data.C_PlanType==0){
                     if(data.C_preset >= 0){
-                        $('td.cl-planD',row).addClass('planMcPreset1d')
+                        $('td.cl-planT',row).addClass('planMcPreset1d')
                     }
                     if(data.C_preset2 >= 0){
-                        $('td.cl-planT',row).addClass('planMcPreset1d')
+                        $('td.cl-planD',row).addClass('planMcPreset1d')
                     }
                 }
             },
@@ -1443,7 +1443,7 @@ WriteLiteral(@"' == 'ja') ? '10pt' : '9pt');
 
 <style>
     .main_menu     { position:fixed;    top:0px; left:0px; width:100%; height:58px; z-index:1; }
-    .main_contents { position:absolute; top:0px; left:0px; width:calc(100%-80px); padding:53px 0px 30px 40px; z-index:-1; }
+    .main_contents { position:absolute; top:0px; left:0px; width:calc(100% - 80px); padding:53px 0px 30px 40px; z-index:-1; }
     .main_footer   { position:fixed; bottom:0px; left:0px; width:100%; height:48px; }
 
     th { text-align:center !important; vertical-align:middle !important; padding:5px 2px !important; white-space:normal !important; }
