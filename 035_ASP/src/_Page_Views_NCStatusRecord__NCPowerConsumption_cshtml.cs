@@ -68,9 +68,9 @@ WriteLiteral(@"
     .modal-close span:nth-child(2){ transform: rotate(-45deg); }
 
     .modal p{ position:absolute; top:50%; left:50%; text-align:center; transform:translate(-50%, -50%); z-index:10; font-size:14px; }
-    .modal-contents1{ position: relative; width:calc(100%-40px); height:180px; overflow:hidde" +
+    .modal-contents1{ position: relative; width:calc(100% - 40px); height:180px; overflow:hidde" +
 @"n; margin-top:50px; }
-    .modal-contents2{ position: relative; width:calc(100%-40px); height:180px; overflow:hidden; margin-top:30px; padding:0 40px; }
+    .modal-contents2{ position: relative; width:calc(100% - 40px); height:180px; overflow:hidden; margin-top:30px; padding:0 40px; }
 
     .modal-open{ cursor:pointer; font-size:15pt; background-color:transparent; border-color:transparent; z-index:99; opacity:0.0; }
 
