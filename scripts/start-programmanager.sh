@@ -6,12 +6,12 @@ set -e
 cd "$(dirname "$0")/.."
 . scripts/lib.sh
 PORT=${1:-8081}
-dotnet build 027_ProgramManager/src/ProgramManager/ProgramManager.csproj -nologo -v q
+dotnet build ProgramManager/ProgramManager.csproj -nologo -v q
 dotnet build stubs/CncCommService/CncCommService.csproj -nologo -v q
 db_start "$DBRUN/pgdata"
 trap 'unserve programmanager; cnccomm_stop; db_stop "$DBRUN/pgdata"' EXIT
 trap 'exit 0' INT TERM
 cnccomm_start "$RUN/machines"
-serve programmanager 027_ProgramManager/src/ProgramManager "$PORT"
+serve programmanager ProgramManager "$PORT"
 echo "ProgramManager: http://127.0.0.1:$PORT/UserManager/Login   (Ctrl-C stops it)"
 while true; do sleep 3600 & wait $!; done

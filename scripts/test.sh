@@ -5,7 +5,7 @@ set -e
 cd "$(dirname "$0")/.."
 . scripts/lib.sh
 for p in NCMonitorMVC/NCMonitorMVC.csproj tests/NCMonitorMVC.Tests/NCMonitorMVC.Tests.csproj \
-         027_ProgramManager/src/ProgramManager/ProgramManager.csproj stubs/CncCommService/CncCommService.csproj \
+         ProgramManager/ProgramManager.csproj stubs/CncCommService/CncCommService.csproj \
          tests/ProgramManager.Tests/ProgramManager.Tests.csproj; do
     dotnet build "$p" -nologo -v q
 done
@@ -15,7 +15,7 @@ trap 'unserve ncmonitor; unserve programmanager; cnccomm_stop; db_stop "$DBRUN/t
 rm -rf "$RUN/testmachines"
 cnccomm_start "$RUN/testmachines"
 serve ncmonitor NCMonitorMVC 8080
-serve programmanager 027_ProgramManager/src/ProgramManager 8081
+serve programmanager ProgramManager 8081
 export NCMONITOR_URL=http://127.0.0.1:8080 PROGRAMMANAGER_URL=http://127.0.0.1:8081 CNCCOMM_MACHINES=$RUN/testmachines
 rc=0
 rm -f "$RUN"/results-*.xml

@@ -16,7 +16,7 @@ namespace ProgramManager.Tests
     public class Browser
     {
         public static readonly string Url = Environment.GetEnvironmentVariable("PROGRAMMANAGER_URL") ?? "http://127.0.0.1:8081";
-        public static readonly string WebRoot = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../027_ProgramManager/src/ProgramManager/");
+        public static readonly string WebRoot = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../ProgramManager/");
         /// <summary>The forms cookie's name (Web.config; Mono's own default would be .MONOAUTH).</summary>
         public const string SignInCookieName = ".ASPXAUTH";
         private readonly CookieContainer cookies = new CookieContainer();
