@@ -1,4 +1,4 @@
-// Stand-in: the attribute with which 001's precompiled _NCAlertBarGraph view names its model type.
+// Stand-in: the attribute with which the precompiled _NCAlertBarGraph view names its model type.
 // ASP.NET MVC 5.2.6 (the newest version served) has no such attribute, so this one only holds the type.
 namespace System.Web.Mvc
 {

@@ -1,4 +1,4 @@
-// Stand-in: the attributes with which 002's and 005's precompiled views mark their source file
+// Stand-in: the attributes with which the MachiningRecordDetail and PluralNCProcessing Index views mark their source file
 // (RazorSourceChecksum) and their instrumentation contexts (PageInstrumentation, PageInstrumentationBeginContext).
 // ASP.NET MVC 5.2.6 / Web Pages 3.2.6 (the newest versions served) and .NET Framework 4.8 have none of them;
 // nothing reads them, so these only take what the views pass.
