@@ -16,6 +16,7 @@ using System.Linq;
 using System.Web;
 using System.Data.Entity.Infrastructure;
 using apmCommon;
+using MibeVio;
 
 namespace ProgramManager.Controllers
 {
@@ -815,21 +816,21 @@ namespace ProgramManager.Controllers
 
                         if (result != 0)
                         {
-                            if (result == 1903)
+                            if (result == Constants.ErrPrgExists)
                             {
                                 sameProgramNames.Add(machineOperationService.GetProgramNames(pcPath, file));
                             }
-                            else if (result == 6)
+                            else if (result == Constants.NcEdt)
                             {
                                 returnValue = SharedString.MsgErrEditMode;
                                 break;
                             }
-                            else if (result == 1917)
+                            else if (result == Constants.ErrFileExt)
                             {
                                 returnValue = SharedString.MsgErrFileExtensionInvalid;
                                 break;
                             }
-                            else if (result == 1902)
+                            else if (result == Constants.ErrDwnMainPrg)
                             {
                                 returnValue = SharedString.MsgErrCannotOverwritePrg;
                                 break;

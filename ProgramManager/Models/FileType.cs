@@ -8,7 +8,7 @@ namespace ProgramManager.Models
   {
     public const int Dir = 0;
     public const int PaProgram = 1;
-    public const int SubProgram = 2;
+    public const int Program = 2;
     public const int PdProgram = 3;
     public const int MultiProgram = 4;
     public const int MitsubishiProgram = 5;

@@ -140,19 +140,19 @@ namespace ProgramManager.Services
                     size = prgInfo.GetSize(),
                     comment = prgInfo.GetComment(),
                     ticks = prgInfo.GetDateTime().Ticks,
-                    type = 1
+                    type = FileType.PaProgram
                 };
                 fileInfo.dateTimeStr = fileInfo.GetDateTimeString(prgInfo.GetDateTime());
                 mainList.Add(fileInfo);
                 id++;
             }
 
-            var programType = 2;
+            var programType = FileType.Program;
             // Program entries get type 5 when the maker text contains MITSUBISHI in any case, and
             // type 2 otherwise; SendFileToMachine and GetProgramText branch on this type.
             if (ncMaker.IndexOf("MITSUBISHI", StringComparison.OrdinalIgnoreCase) >= 0)
             {
-                programType = 5;
+                programType = FileType.MitsubishiProgram;
             }
 
             foreach (var prgList in mcnPrgInfo.pList)
@@ -194,7 +194,7 @@ namespace ProgramManager.Services
                         size = prgInfo.size,
                         comment = prgInfo.comment,
                         ticks = prgInfo.dateTime.Ticks,
-                        type = 3,
+                        type = FileType.PdProgram,
                         path = prgInfo.pathNo
                     };
                     fileInfo.dateTimeStr = fileInfo.GetDateTimeString(prgInfo.dateTime);
@@ -225,7 +225,7 @@ namespace ProgramManager.Services
                 var pathList = programFiles.OrderBy(item => item.Path);
                 foreach (var program in pathList)
                 {
-                    var textList = GetProgramText(machineID, program.ProgramName, 2, program.Path);
+                    var textList = GetProgramText(machineID, program.ProgramName, FileType.Program, program.Path);
                     if (textList is null) return null;
                     // Each file of a multi-file view must give exactly one text, or the whole view
                     // returns null.
@@ -293,15 +293,15 @@ namespace ProgramManager.Services
             // The file is taken from storagePath joined to fileInfo.name with a backslash.
             var fullPath = storagePath + "\\" + fileInfo.name;
 
-            if (fileInfo.type == 1) // PA
+            if (fileInfo.type == FileType.PaProgram)
             {
                 ret = _cncComm.CncDownloadPA(_commID, machineID, fullPath, overwrite);
             }
-            else if (fileInfo.type == 2) // Program
+            else if (fileInfo.type == FileType.Program)
             {
                 ret = _cncComm.CncDownloadPrg(_commID, machineID, fileInfo.path, fullPath, overwrite, newProgramName);
             }
-            else if (fileInfo.type == 3) // PD
+            else if (fileInfo.type == FileType.PdProgram)
             {
                 short mode;
                 // A type 3 download only goes ahead when the mode query succeeds and reports mode
@@ -309,9 +309,9 @@ namespace ProgramManager.Services
                 ret = _cncComm.CncGetMode(_commID, machineID, out mode);
                 if (ret == 0)
                 {
-                    if (mode != 6)
+                    if (mode != Constants.NcEdt)
                     {
-                        ret = 6;
+                        ret = Constants.NcEdt;
                     }
                     else if (options.SubProgram)
                     {
@@ -342,7 +342,7 @@ namespace ProgramManager.Services
                     }
                 }
             }
-            else if (fileInfo.type == 5)
+            else if (fileInfo.type == FileType.MitsubishiProgram)
             {
                 // The file is examined on disk: result 0 fails with -1, result 1 sends it as one
                 // program on fileInfo.path, and any other result sends it through the type 1
@@ -363,7 +363,7 @@ namespace ProgramManager.Services
             else
             {
                 // Any type other than 1, 2, 3 or 5 returns 1917 without calling the service.
-                ret = 1917;
+                ret = Constants.ErrFileExt;
             }
 
             return ret;
@@ -375,7 +375,7 @@ namespace ProgramManager.Services
         /// </summary>
         public string GetProgramTextFile(int machineID, NCFileInfo fileInfo)
         {
-            if (fileInfo.type == 1)
+            if (fileInfo.type == FileType.PaProgram)
             {
                 List<string> strings;
                 if (_cncComm.CncUploadPAStr(_commID, machineID, fileInfo.name, out strings, 0)!= 0) return "";
@@ -405,13 +405,13 @@ namespace ProgramManager.Services
         {
             List<List<string>> strings = new List<List<string>>();
             short ret; 
-            if (programType == 1)
+            if (programType == FileType.PaProgram)
             {
                 // The type 1 upload fills a list of line lists, and each inner list becomes one
                 // text.
                 ret = _cncComm.CncUploadPAData(_commID, machineID, programName, out strings, 0);
             }
-            else if (programType == 2 || programType == 5)
+            else if (programType == FileType.Program || programType == FileType.MitsubishiProgram)
             {
                 List<string> prgData;
                 ret = _cncComm.CncUploadPrgData(_commID, machineID, pathNumber, programName, out prgData, 0);
@@ -526,7 +526,7 @@ namespace ProgramManager.Services
             // MsgErrComError followed by (5).
             if (ret != 0 && ret != -1 && ret != 119)
             {
-                if (ret == 1916)
+                if (ret == Constants.ErrDelMainPrg)
                 {
                     message = SharedString.MsgErrCannotDeletePrg;
                 }
@@ -552,7 +552,7 @@ namespace ProgramManager.Services
             List<string> programNameList = null;
             // For type 4, names from every file in file.programFiles are joined in file order;
             // other types read only file.name.
-            if (file.type == 4)
+            if (file.type == FileType.MultiProgram)
             {
                 foreach (var item in file.programFiles)
                 {

@@ -14,6 +14,7 @@ using System.Text;
 using ProgramManager.Models;
 using Newtonsoft.Json;
 using System;
+using apmCommon;
 
 namespace ProgramManager.Services
 {
@@ -161,7 +162,7 @@ namespace ProgramManager.Services
                     userAccessLevel.read = true;
                     userAccessLevel.write = true;
                     break;
-                case 10:
+                case (int)UserLevel.Administrator:
                     userAccessLevel.read = true;
                     userAccessLevel.write = true;
                     break;
@@ -270,7 +271,7 @@ namespace ProgramManager.Services
 
             // Level 10 sees every listed machine whatever AllowedMachineID holds. Other levels see
             // only machines whose ID is in that list, which holds both read and write IDs.
-            if (userInfo.Level == 10)
+            if (userInfo.Level == (int)UserLevel.Administrator)
             {
                 foreach (var machineItem in AllowedMCList)
                 {

@@ -76,7 +76,7 @@ namespace ProgramManager.Services
           path = 1,
           size = mainProgramFile.Length,
           ticks = mainProgramFile.LastWriteTime.Ticks,
-          type = 2
+          type = FileType.Program
         };
         mofileInfo.comment = mofileInfo.GetFirstCommentInNCProgram(mainProgramFile.FullName);
         mofileInfo.programName = mofileInfo.GetProgramNameInNCProgram(mainProgramFile.FullName);
@@ -91,7 +91,7 @@ namespace ProgramManager.Services
           path = 2,
           size = sFile.Length,
           ticks = sFile.LastWriteTime.Ticks,
-          type = 2
+          type = FileType.Program
         };
         sfileInfo.comment = sfileInfo.GetFirstCommentInNCProgram(sFile.FullName);
         sfileInfo.programName = sfileInfo.GetProgramNameInNCProgram(sFile.FullName);
@@ -109,7 +109,7 @@ namespace ProgramManager.Services
           programName = "",
           size = mofileInfo.size + sfileInfo.size,
           ticks = mofileInfo.ticks,
-          type = 4
+          type = FileType.MultiProgram
         };
         multiFileInfo.programFiles.Add(mofileInfo);
         multiFileInfo.programFiles.Add(sfileInfo);
@@ -138,7 +138,7 @@ namespace ProgramManager.Services
           path = 1,
           size = p1ProgramFile.Length,
           ticks = p1ProgramFile.LastWriteTime.Ticks,
-          type = 2
+          type = FileType.Program
         };
         p1fileInfo.comment = p1fileInfo.GetFirstCommentInNCProgram(p1ProgramFile.FullName);
         p1fileInfo.programName = p1fileInfo.GetProgramNameInNCProgram(p1ProgramFile.FullName);
@@ -155,7 +155,7 @@ namespace ProgramManager.Services
           programFiles = new List<NCFileInfo>(),
           programName = "",
           ticks = p1fileInfo.ticks,
-          type = 4
+          type = FileType.MultiProgram
         };
         multiFileInfo.programFiles.Add(p1fileInfo);
         ++s_countFileID;
@@ -170,7 +170,7 @@ namespace ProgramManager.Services
             path = (short)(file.Extension.ToLower() == ".p2" ? 2 : 3),
             size = file.Length,
             ticks = file.LastWriteTime.Ticks,
-            type = 2
+            type = FileType.Program
           };
           p23fileInfo.comment = p23fileInfo.GetFirstCommentInNCProgram(file.FullName);
           p23fileInfo.programName = p23fileInfo.GetProgramNameInNCProgram(file.FullName);
@@ -203,36 +203,36 @@ namespace ProgramManager.Services
         var ext = file.Extension.ToLower();
         if (ext == ".pa")
         {
-          fileInfo.type = 1;
+          fileInfo.type = FileType.PaProgram;
           fileInfo.comment = fileInfo.GetFirstCommentInNCProgram(file.FullName);
         }
         else if (ext == ".m" || ext == ".p1")
         {
-          fileInfo.type = 2;
+          fileInfo.type = FileType.Program;
           fileInfo.path = 1;
           fileInfo.comment = fileInfo.GetFirstCommentInNCProgram(file.FullName);
         }
         else if (ext == ".s" || ext == ".p2")
         {
-          fileInfo.type = 2;
+          fileInfo.type = FileType.Program;
           fileInfo.path = 2;
           fileInfo.comment = fileInfo.GetFirstCommentInNCProgram(file.FullName);
         }
         else if (ext == ".p3")
         {
-          fileInfo.type = 2;
+          fileInfo.type = FileType.Program;
           fileInfo.path = 3;
           fileInfo.comment = fileInfo.GetFirstCommentInNCProgram(file.FullName);
         }
         else if (ext == ".pd")
         {
-          fileInfo.type = 3;
+          fileInfo.type = FileType.PdProgram;
           fileInfo.comment = fileInfo.GetFirstCommentInNCProgram(file.FullName);
           fileInfo.note = fileInfo.GetNoteInPDProgram(file.FullName);
         }
         else
         {
-          fileInfo.type = 99;
+          fileInfo.type = FileType.Others;
           if (ext == "")
           {
             try
@@ -242,7 +242,7 @@ namespace ProgramManager.Services
                 var programName = fileStream.ReadLine();
                 if (programName != null && programName == "")
                 {
-                  fileInfo.type = 5;
+                  fileInfo.type = FileType.MitsubishiProgram;
                   fileInfo.comment = fileInfo.GetFirstCommentInNCProgram(file.FullName);
                 }
               }
@@ -268,7 +268,7 @@ namespace ProgramManager.Services
         string sourceFullPath = sourcePath + @"\" + sourceFile.name;
         string targetFullPath = targetPath + @"\" + sourceFile.name;
 
-        if (sourceFile.type == 4)
+        if (sourceFile.type == FileType.MultiProgram)
         {
           foreach (var programFile in sourceFile.programFiles)
           {
@@ -523,7 +523,7 @@ namespace ProgramManager.Services
 
     public string SaveTextFile(string fullPath, ProgramTextFileData programData)
     {
-      if (int.Parse(programData.FileType) == 5)
+      if (int.Parse(programData.FileType) == FileType.MitsubishiProgram)
       {
         if (programData.TextData.Count == 3)
         {
@@ -566,7 +566,7 @@ namespace ProgramManager.Services
           sw.Close();
         }
       }
-      else if (int.Parse(programData.FileType) == 4)
+      else if (int.Parse(programData.FileType) == FileType.MultiProgram)
       {
         foreach (var textData in programData.TextData)
         {
@@ -597,7 +597,7 @@ namespace ProgramManager.Services
               sw.WriteLine(text);
             }
           }
-          if (int.Parse(programData.FileType) == 3)
+          if (int.Parse(programData.FileType) == FileType.PdProgram)
           {
             sw.Write(programData.InformationData);
           }
@@ -621,11 +621,11 @@ namespace ProgramManager.Services
       var ext = "";
       if (!ncMaker.Contains("MITSUBISHI"))
       {
-        if (fileInfo.type == 1)
+        if (fileInfo.type == FileType.PaProgram)
         {
           ext = ".PA";
         }
-        else if (fileInfo.type == 3)
+        else if (fileInfo.type == FileType.PdProgram)
         {
           ext = ".PD";
         }
