@@ -623,9 +623,8 @@ namespace ProgramManager.Controllers
             string returnValue = "";
             try
             {
-                var inputStream = new StreamReader(Request.InputStream, Encoding.UTF8, true);
                 JObject requestForm;
-                using (inputStream)
+                using (var inputStream = new StreamReader(Request.InputStream, Encoding.UTF8, true))
                 {
                     requestForm = JObject.Parse(inputStream.ReadToEnd());
                 }
@@ -642,7 +641,6 @@ namespace ProgramManager.Controllers
                 PDFileOptions option = JsonConvert.DeserializeObject<PDFileOptions>(
                         requestForm["options"].ToString());
                 EnsureNamesWithinRoot(pcRootDirPath, requestForm["pcPath"].ToString(), sendFilesInfo.Select(x => x.name));
-                inputStream.Close();
 
                 if (pcRootDirPath == "")
                 {
@@ -759,9 +757,8 @@ namespace ProgramManager.Controllers
             bool overwrite = false;
             try
             {
-                var inputStream = new StreamReader(Request.InputStream, Encoding.UTF8, true);
                 JObject requestForm;
-                using (inputStream)
+                using (var inputStream = new StreamReader(Request.InputStream, Encoding.UTF8, true))
                 {
                     requestForm = JObject.Parse(inputStream.ReadToEnd());
                 }
@@ -777,7 +774,6 @@ namespace ProgramManager.Controllers
                 string newName = requestForm["newName"].ToString();
                 EnsureNamesWithinRoot(pcRootDirPath, requestForm["pcPath"].ToString(), sendFilesInfo.Where(x => x.type != (int)NCFileType.MultiProgram).Select(x => x.name));
                 EnsureNamesWithinRoot(pcRootDirPath, requestForm["pcPath"].ToString(), sendFilesInfo.Where(x => x.type == (int)NCFileType.MultiProgram).SelectMany(x => x.programFiles).Select(x => x.name));
-                inputStream.Close();
 
                 if (pcRootDirPath == "")
                 {
