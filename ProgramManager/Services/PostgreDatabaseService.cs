@@ -34,23 +34,66 @@ namespace ProgramManager.Services
             // Assumed arguments are validated as non-null by caller.
             using (var context = new DBContextMsetting())
             {
-            // retrieve record from database
-            // Once all data was retrieved, execute query as IEnumerable type.
-            IEnumerable<LoginUserModel> IuserInfos = context.loginuserinfos.Where(p => p.C_loginId == loginUserAccount.ID);
+                // retrieve record from database
+                // Once all data was retrieved, execute query as IEnumerable type.
+                IEnumerable<LoginUserModel> IuserInfos = context.loginuserinfos.Where(p => p.C_loginId == loginUserAccount.ID);
 
-            // Count() runs the query and FirstOrDefault runs it again. Exactly one row must match,
-            // so a login ID stored twice never signs in.
-            if (IuserInfos.Count() == 1)
-            {
-                var currentUser = IuserInfos.FirstOrDefault();
-                // ユーザ設定を得るための追加処理
-                if (GenerateHashedPassword(loginUserAccount.Password, currentUser.C_salt) == currentUser.C_passWord)
+                // Count() runs the query and FirstOrDefault runs it again. Exactly one row must match,
+                // so a login ID stored twice never signs in.
+                if (IuserInfos.Count() == 1)
                 {
-                    // User was authenticated properly. 
+                    var currentUser = IuserInfos.FirstOrDefault();
+                    // ユーザ設定を得るための追加処理
+                    if (GenerateHashedPassword(loginUserAccount.Password, currentUser.C_salt) == currentUser.C_passWord)
+                    {
+                        // User was authenticated properly. 
+
+                        bool DefaultTheme = false;
+                        // An empty settings column keeps the light theme (false). Settings text that
+                        // is the JSON literal null deserializes to null, which the next check catches.
+                        if (!string.IsNullOrEmpty(currentUser.C_settings))
+                        {
+                            UserSettings userSetting = JsonConvert.DeserializeObject<UserSettings>(currentUser.C_settings);
+                            if (userSetting != null)
+                            {
+                                DefaultTheme = userSetting.DarkTheme;
+                            }
+                        }
+
+                        UserManagementViewModel userManagementModel = new UserManagementViewModel()
+                        {
+                            ID = currentUser.C_id,
+                            Name = currentUser.C_userName,
+                            Level = currentUser.C_level,
+                            AllowedMachineID = GetAllowedID(currentUser.C_levelMcId),
+                            AllowedFolderID = GetAllowedID(currentUser.C_levelPcId),
+                            DarkTheme = DefaultTheme
+                        };
+
+                        return userManagementModel;
+                    }
+                }
+
+                return null;
+            }
+        }
+
+        /// <summary>
+        /// Works like the login lookup but skips the password check, for a user who has already
+        /// signed in. It also returns null unless exactly one row matches.
+        /// </summary>
+        public UserManagementViewModel GetLoggedInUserInfo(string userID)
+        {
+            using (var context = new DBContextMsetting())
+            {
+                // Once all data was retrieved, execute query as IEnumerable type.
+                IEnumerable<LoginUserModel> IuserInfos = context.loginuserinfos.Where(p => p.C_loginId == userID);
+
+                if (IuserInfos.Count() == 1)
+                {
+                    var currentUser = IuserInfos.FirstOrDefault();
 
                     bool DefaultTheme = false;
-                    // An empty settings column keeps the light theme (false). Settings text that
-                    // is the JSON literal null deserializes to null, which the next check catches.
                     if (!string.IsNullOrEmpty(currentUser.C_settings))
                     {
                         UserSettings userSetting = JsonConvert.DeserializeObject<UserSettings>(currentUser.C_settings);
@@ -72,51 +115,8 @@ namespace ProgramManager.Services
 
                     return userManagementModel;
                 }
-            }
 
-            return null;
-            }
-        }
-
-        /// <summary>
-        /// Works like the login lookup but skips the password check, for a user who has already
-        /// signed in. It also returns null unless exactly one row matches.
-        /// </summary>
-        public UserManagementViewModel GetLoggedInUserInfo(string userID)
-        {
-            using (var context = new DBContextMsetting())
-            {
-            // Once all data was retrieved, execute query as IEnumerable type.
-            IEnumerable<LoginUserModel> IuserInfos = context.loginuserinfos.Where(p => p.C_loginId == userID);
-
-            if (IuserInfos.Count() == 1)
-            {
-                var currentUser = IuserInfos.FirstOrDefault();
-
-                bool DefaultTheme = false;
-                if (!string.IsNullOrEmpty(currentUser.C_settings))
-                {
-                    UserSettings userSetting = JsonConvert.DeserializeObject<UserSettings>(currentUser.C_settings);
-                    if (userSetting != null)
-                    {
-                        DefaultTheme = userSetting.DarkTheme;
-                    }
-                }
-
-                UserManagementViewModel userManagementModel = new UserManagementViewModel()
-                {
-                    ID = currentUser.C_id,
-                    Name = currentUser.C_userName,
-                    Level = currentUser.C_level,
-                    AllowedMachineID = GetAllowedID(currentUser.C_levelMcId),
-                    AllowedFolderID = GetAllowedID(currentUser.C_levelPcId),
-                    DarkTheme = DefaultTheme
-                };
-
-                return userManagementModel;
-            }
-
-            return null;
+                return null;
             }
         }
 
@@ -128,19 +128,19 @@ namespace ProgramManager.Services
         {
             using (var context = new DBContextMsetting())
             {
-            // retrieve record from database
-            LoginUserModel loginUser = context.loginuserinfos.Find(userID);
+                // retrieve record from database
+                LoginUserModel loginUser = context.loginuserinfos.Find(userID);
 
-            // bool.ToString gives True or False, and ToLower turns that into the JSON literal, so
-            // true gives { "dark_theme": true }. The whole settings text is replaced, so any other
-            // keys stored there are lost.
-            string setting = "{ \"dark_theme\": " + darkTheme.ToString().ToLower() + " }";
+                // bool.ToString gives True or False, and ToLower turns that into the JSON literal, so
+                // true gives { "dark_theme": true }. The whole settings text is replaced, so any other
+                // keys stored there are lost.
+                string setting = "{ \"dark_theme\": " + darkTheme.ToString().ToLower() + " }";
 
-            loginUser.C_settings = setting;
-            // Marking the entity Modified makes SaveChanges update all its columns, not only
-            // C_settings.
-            context.Entry(loginUser).State = System.Data.Entity.EntityState.Modified;
-            context.SaveChanges();
+                loginUser.C_settings = setting;
+                // Marking the entity Modified makes SaveChanges update all its columns, not only
+                // C_settings.
+                context.Entry(loginUser).State = System.Data.Entity.EntityState.Modified;
+                context.SaveChanges();
             }
         }
 
@@ -240,24 +240,24 @@ namespace ProgramManager.Services
 
             using (var context = new DBContextMsetting())
             {
-            foreach (var adata in context.registermcn.OrderBy(p => p.C_sno))
-            {
-                // A machine whose maker text contains any of these markers is left out for every
-                // user, level 10 included.
-                if (!adata.C_ncmaker.Contains("N/A") && !adata.C_ncmaker.Contains("N/M") && !adata.C_ncmaker.Contains("CSV"))
+                foreach (var adata in context.registermcn.OrderBy(p => p.C_sno))
                 {
-                    MachineName socket = new MachineName()
+                    // A machine whose maker text contains any of these markers is left out for every
+                    // user, level 10 included.
+                    if (!adata.C_ncmaker.Contains("N/A") && !adata.C_ncmaker.Contains("N/M") && !adata.C_ncmaker.Contains("CSV"))
                     {
-                        machine_id = adata.C_id,
-                        machine_name = adata.C_name,
-                        nc_maker = adata.C_ncmaker,
-                        group_name = adata.C_group,
-                        group2_name = adata.C_group2
-                    };
+                        MachineName socket = new MachineName()
+                        {
+                            machine_id = adata.C_id,
+                            machine_name = adata.C_name,
+                            nc_maker = adata.C_ncmaker,
+                            group_name = adata.C_group,
+                            group2_name = adata.C_group2
+                        };
 
-                    AllowedMCList.Add(socket);
+                        AllowedMCList.Add(socket);
+                    }
                 }
-            }
             }
 
             if (AllowedMCList.Count == 0)
