@@ -67,11 +67,11 @@ namespace ProgramManager.Controllers
 
                     List<PcDataFoloderInfo> pcFolderList = new List<PcDataFoloderInfo>();
 
-                    foreach (var id in pcDataFolder)
+                    foreach (var folder in pcDataFolder)
                     {
-                        if (userManagementViewModel.Level == (int)UserLevel.Administrator || userManagementViewModel.AllowedFolderID.Contains(id.C_id))
+                        if (userManagementViewModel.Level == (int)UserLevel.Administrator || userManagementViewModel.AllowedFolderID.Contains(folder.C_id))
                         {
-                            var pcDatafolderInfo = new PcDataFoloderInfo(id.C_id, id.C_folderName);
+                            var pcDatafolderInfo = new PcDataFoloderInfo(folder.C_id, folder.C_folderName);
                             pcFolderList.Add(pcDatafolderInfo);
                         }
                     }

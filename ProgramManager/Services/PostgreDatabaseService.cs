@@ -246,7 +246,7 @@ namespace ProgramManager.Services
                     // user, level 10 included.
                     if (!adata.C_ncmaker.Contains("N/A") && !adata.C_ncmaker.Contains("N/M") && !adata.C_ncmaker.Contains("CSV"))
                     {
-                        MachineName socket = new MachineName()
+                        MachineName machine = new MachineName()
                         {
                             machine_id = adata.C_id,
                             machine_name = adata.C_name,
@@ -255,7 +255,7 @@ namespace ProgramManager.Services
                             group2_name = adata.C_group2
                         };
 
-                        AllowedMCList.Add(socket);
+                        AllowedMCList.Add(machine);
                     }
                 }
             }
