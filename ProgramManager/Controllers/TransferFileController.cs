@@ -11,8 +11,6 @@ using Newtonsoft.Json.Linq;
 using ProgramManager.Models;
 using ProgramManager.Services;
 using ProgramManager.Resources;
-using System.Collections.Generic;
-using System.Linq;
 using System.Web;
 using System.Data.Entity.Infrastructure;
 using apmCommon;
