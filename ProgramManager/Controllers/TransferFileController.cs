@@ -770,8 +770,8 @@ namespace ProgramManager.Controllers
                 byte wearOffsetOption = int.Parse(requestForm["wearOffsetOption"].ToString()) == 0 ? (byte)1 : (byte)0;
                 overwrite = bool.Parse(requestForm["overwrite"].ToString());
                 string newName = requestForm["newName"].ToString();
-                EnsureNamesWithinRoot(pcRootDirPath, requestForm["pcPath"].ToString(), sendFilesInfo.Where(x => x.type != (int)NCFileType.MultiProgram).Select(x => x.name));
-                EnsureNamesWithinRoot(pcRootDirPath, requestForm["pcPath"].ToString(), sendFilesInfo.Where(x => x.type == (int)NCFileType.MultiProgram).SelectMany(x => x.programFiles).Select(x => x.name));
+                EnsureNamesWithinRoot(pcRootDirPath, requestForm["pcPath"].ToString(),
+                    sendFilesInfo.SelectMany(x => x.type == (int)NCFileType.MultiProgram ? x.programFiles : new List<NCFileInfo> { x }).Select(x => x.name));
 
                 if (pcRootDirPath == "")
                 {
