@@ -918,7 +918,15 @@ namespace ProgramManager.Controllers
             }
 
             var pCDataFolder = folders?.Find(x => x.C_id == id);
-            var user = (UserManagementViewModel)TempData.Peek("User") ?? new PostgreDatabaseService().GetLoggedInUserInfo(User.Identity.Name);
+            var user = (UserManagementViewModel)TempData.Peek("User");
+            if (user == null)
+            {
+                user = new PostgreDatabaseService().GetLoggedInUserInfo(User.Identity.Name);
+                if (user != null)
+                {
+                    TempData["User"] = user;
+                }
+            }
             if (pCDataFolder == null || string.IsNullOrEmpty(pCDataFolder.C_folderPath)
                 || (user != null && user.Level != (int)UserLevel.Administrator && !user.AllowedFolderID.Contains(id)))
             {
