@@ -177,7 +177,7 @@ WriteLiteral("</span>\r\n</span>\r\n\r\n<script>\r\n    $(document).ready(functi
                                    // Needs ViewBag.SelGroup to have entries at index 0 and 1: the
                                    // first preselects the first drop-down and the second the
                                    // other, each written inside a JavaScript string literal.
-                                   WriteLiteral(System.Web.HttpUtility.JavaScriptStringEncode(Convert.ToString((object)ViewBag.SelGroup[0])));
+                                   WriteLiteral(System.Web.HttpUtility.JavaScriptStringEncode((string)ViewBag.SelGroup[0]));
 
             
             #line default
@@ -186,7 +186,7 @@ WriteLiteral("\")\r\n        $(\"#sel-group2-name\").val(\"");
 
             
             #line 20 "..\..\NCList\_GroupFilterMenu.cshtml"
-                                   WriteLiteral(System.Web.HttpUtility.JavaScriptStringEncode(Convert.ToString((object)ViewBag.SelGroup[1])));
+                                   WriteLiteral(System.Web.HttpUtility.JavaScriptStringEncode((string)ViewBag.SelGroup[1]));
 
             
             #line default
