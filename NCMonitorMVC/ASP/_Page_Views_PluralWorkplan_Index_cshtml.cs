@@ -612,15 +612,19 @@ WriteLiteral("\r\n                    </tr>\r\n");
     }
 
 
-WriteLiteral("            </tbody>\r\n        </table>\r\n        <div");
+WriteLiteral("            </tbody>\r\n        </table>\r\n        <form");
+
+WriteLiteral(" method=\"post\"");
 
 WriteLiteral(" style=\"padding-left:120px\"");
 
-WriteLiteral("><a");
+WriteLiteral(">");
 
-WriteLiteral(" href=\"#\"");
+Write(Html.AntiForgeryToken());
 
-WriteLiteral(" type=\"button\"");
+WriteLiteral("<button");
+
+WriteLiteral(" type=\"submit\"");
 
 WriteLiteral(" class=\"btn btn-warning\"");
 
@@ -630,7 +634,7 @@ WriteLiteral(">");
 
 Write(SharedString.LinkDelete);
 
-WriteLiteral("</a></div>       \r\n        <button");
+WriteLiteral("</button></form>       \r\n        <button");
 
 WriteLiteral(" type=\"button\"");
 
@@ -746,7 +750,7 @@ WriteLiteral("\"       //\"末尾\"\r\n                }\r\n            }\r\n   
 
 #line default
 #line hidden
-WriteLiteral("\";\r\n        var ld = ul + \'?\' + si;\r\n        $(\'#delete_exe\').attr(\"href\", ld);       \r\n \r\n        $(\'#delete_confirm\').show();\r\n        $(\'#select_table\').hide();\r\n    }\r\n\r\n    function DeleteCancel(){\r\n        $(\'#delete_confirm\').hide();\r\n        $(\'#select_table\').show();\r\n    }\r\n\r\n    $(window).on(\'load resize\', function () {\r\n        $(\'#ListWorkplan\').css(\'width\', $(window).width() <= 980 ? \'940px\'\r\n                                      : $(window).width() > 1920 ? 1880 : ($(window).width() - 40) + \'px\');\r\n    });\r\n\r\n    $(\'#table_list_productionplan\').on(\'length.dt\', function (e, settings, len) {\r\n        $.cookie(\"WorkplanDtableLen\", len, { expires: 365 })\r\n    });\r\n\r\n\r\n</script>\r\n\r\n<style>\r\n    #ListWorkplan th{\r\n        white-space    :normal;\r\n        vertical-align :middle !important;\r\n        text-align     :center !important;\r\n        padding        :12px 0px 12px 0px !important;\r\n    }\r\n    #ListWorkplan td{\r\n        white-space    :normal;\r\n        vertical-align :middle !important;\r\n        text-align     :right !important;\r\n        padding        :10px 3px 10px 0px !important;\r\n    }\r\n\r\n    ");
+WriteLiteral("\";\r\n        var ld = ul + \'?\' + si;\r\n        $(\'#delete_exe\').attr(\"formaction\", ld);       \r\n \r\n        $(\'#delete_confirm\').show();\r\n        $(\'#select_table\').hide();\r\n    }\r\n\r\n    function DeleteCancel(){\r\n        $(\'#delete_confirm\').hide();\r\n        $(\'#select_table\').show();\r\n    }\r\n\r\n    $(window).on(\'load resize\', function () {\r\n        $(\'#ListWorkplan\').css(\'width\', $(window).width() <= 980 ? \'940px\'\r\n                                      : $(window).width() > 1920 ? 1880 : ($(window).width() - 40) + \'px\');\r\n    });\r\n\r\n    $(\'#table_list_productionplan\').on(\'length.dt\', function (e, settings, len) {\r\n        $.cookie(\"WorkplanDtableLen\", len, { expires: 365 })\r\n    });\r\n\r\n\r\n</script>\r\n\r\n<style>\r\n    #ListWorkplan th{\r\n        white-space    :normal;\r\n        vertical-align :middle !important;\r\n        text-align     :center !important;\r\n        padding        :12px 0px 12px 0px !important;\r\n    }\r\n    #ListWorkplan td{\r\n        white-space    :normal;\r\n        vertical-align :middle !important;\r\n        text-align     :right !important;\r\n        padding        :10px 3px 10px 0px !important;\r\n    }\r\n\r\n    ");
 
 WriteLiteral("@media print {\r\n        .machine_name {\r\n            display: none !important;\r\n        }\r\n    }\r\n    .checkbox_workplan{\r\n        height:auto;\r\n    }\r\n</style>\r\n\r\n<script");
 

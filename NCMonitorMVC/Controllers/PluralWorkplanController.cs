@@ -38,6 +38,8 @@ namespace NCMonitorMVC.Controllers
         }
 
         /// <summary>Deletes the plans named {machine_id}_{C_sno} and returns to the list.</summary>
+        [HttpPost]
+        [ValidateAntiForgeryToken]
         public ActionResult DeleteBatch(string[] MachinePlanID)
         {
             foreach (var id in (MachinePlanID ?? new string[0]).Select(p => p.Split('_')))
