@@ -99,7 +99,9 @@ namespace NCMonitorMVC.Tests
                 "Lathe A,03/04/2024 08:00,03/05/2024 08:00,100,O1000,SHAFT,Lot 7,Blue,,,\r\n" +
                 "Mill B,03/04/2024 10:00,03/04/2024 18:00,50,O2000,,Lot 8,,,,\r\n", csv.Text());
 
-            var delete = Site.Get("/PluralWorkplan/DeleteBatch?MachinePlanID=1_1&MachinePlanID=3_3");
+            Assert.Equal(HttpStatusCode.NotFound, Site.Get("/PluralWorkplan/DeleteBatch?MachinePlanID=1_1").StatusCode);
+            var token = Regex.Match(html, "name=\"__RequestVerificationToken\" type=\"hidden\" value=\"([^\"]+)\"").Groups[1].Value;
+            var delete = Site.Post("/PluralWorkplan/DeleteBatch?MachinePlanID=1_1&MachinePlanID=3_3", "__RequestVerificationToken", token);
             Assert.Equal(HttpStatusCode.Found, delete.StatusCode);
             Assert.Equal("/PluralWorkplan", delete.Headers.Location.OriginalString);
             Assert.Equal(new[] { "2_2" }, PlanIds(Site.Get(list).Text()));
