@@ -773,7 +773,7 @@ namespace ProgramManager.Controllers
                 EnsureNamesWithinRoot(pcRootDirPath, requestForm["pcPath"].ToString(),
                     sendFilesInfo.SelectMany(x => x.type == (int)NCFileType.MultiProgram ? x.programFiles : new List<NCFileInfo> { x }).Select(x => x.name));
 
-                if (pcRootDirPath == "")
+                if (pcRootDirPath == "" || !IsUserMachine(machinId))
                 {
                     return Json(SharedString.MsgErrComError);
                 }
@@ -872,6 +872,11 @@ namespace ProgramManager.Controllers
         {
             string returnValue = "";
 
+            if (!IsUserMachine(machineID))
+            {
+                return Json(SharedString.MsgErrComError);
+            }
+
             try
             {
                 using (var machineOperationService = new MachineOperationService())
@@ -918,6 +923,17 @@ namespace ProgramManager.Controllers
             }
 
             var pCDataFolder = folders?.Find(x => x.C_id == id);
+            var user = GetLoggedInUser();
+            if (pCDataFolder == null || string.IsNullOrEmpty(pCDataFolder.C_folderPath)
+                || (user != null && user.Level != (int)UserLevel.Administrator && !user.AllowedFolderID.Contains(id)))
+            {
+                return "";
+            }
+            return pCDataFolder.C_folderPath;
+        }
+
+        private UserManagementViewModel GetLoggedInUser()
+        {
             var user = (UserManagementViewModel)TempData.Peek("User");
             if (user == null)
             {
@@ -927,12 +943,13 @@ namespace ProgramManager.Controllers
                     TempData["User"] = user;
                 }
             }
-            if (pCDataFolder == null || string.IsNullOrEmpty(pCDataFolder.C_folderPath)
-                || (user != null && user.Level != (int)UserLevel.Administrator && !user.AllowedFolderID.Contains(id)))
-            {
-                return "";
-            }
-            return pCDataFolder.C_folderPath;
+            return user;
+        }
+
+        private bool IsUserMachine(int machineID)
+        {
+            var user = GetLoggedInUser();
+            return user == null || user.Level == (int)UserLevel.Administrator || user.AllowedMachineID.Contains(machineID);
         }
 
         private static string CombineWithinRoot(string rootDirPath, string relativePath)

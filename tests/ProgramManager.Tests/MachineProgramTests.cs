@@ -18,7 +18,7 @@ namespace ProgramManager.Tests
         private static readonly string Run = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../.run/"));
         private static readonly string Machine = Path.Combine(Environment.GetEnvironmentVariable("CNCCOMM_MACHINES") ?? Run + "testmachines", "1");
         private static readonly string Pc = Run + "testpc";
-        private readonly Browser browser = new Browser("machinist");
+        private Browser browser = new Browser("machinist");
 
         public MachineProgramTests()
         {
@@ -223,6 +223,20 @@ namespace ProgramManager.Tests
             Assert.Equal(Browser.Resource("MsgErrCannotDeletePrg"),
                 Message(browser.Post("/TransferFile/DeleteFileOnMachine", "machineID", "1", "name", "O2000", "path", "1", "pathSize", "2")));
             Assert.True(File.Exists(Machine + "/PATH1/O2000"));
+        }
+
+        [Fact]
+        public void AUserDeletesAndSendsOnlyOnTheMachinesOfItsRow()
+        {
+            Rows.User(5, "machinist", "machinist-word", 3, "{\"read\":[2]}", "{\"read\":[10]}");
+            browser = new Browser("machinist");
+            Write(Pc + "/sub/O3000.S", "%\nO3000\nM30\n%\n");
+
+            Assert.Equal(Browser.Resource("MsgErrComError"),
+                Message(browser.Post("/TransferFile/DeleteFileOnMachine", "machineID", "1", "name", "O2000", "path", "1", "pathSize", "2")));
+            Assert.Equal(Browser.Resource("MsgErrComError"), Message(SendToMachine(true, "", new { name = "O3000.S", type = 2, path = 1 })));
+            Assert.True(File.Exists(Machine + "/PATH1/O2000"));
+            Assert.False(File.Exists(Machine + "/PATH1/O3000"));
         }
     }
 }
