@@ -370,9 +370,9 @@ WriteLiteral("\r\n\r\n\r\n\r\n<script>\r\n    var menuItem = JSON.parse(\'");
 
             
             #line 97 "..\..\Views\Search\Index.cshtml"
-                          // Html.Raw writes the JSON without HTML-encoding, which keeps its double
-                          // quotes intact for JSON.parse.
-                          Write(Html.Raw(Json.Encode(Model)));
+                          // Html.Raw writes the JSON without HTML-encoding, escaped for the string
+                          // literal, so JSON.parse gets it back exactly.
+                          Write(Html.Raw(HttpUtility.JavaScriptStringEncode(Json.Encode(Model))));
 
             
             #line default

@@ -176,7 +176,11 @@ namespace NCMonitorMVC.Tests
         [Fact]
         public void SearchIndexGivesThePeriodPickerItsDates()
         {
-            Assert.Contains("\"StartDate\":\"2024/03/04\",\"StartTime\":\"00:00\",\"EndDate\":\"2024/03/06\"", Site.Get("/Search/Index?MachineId=1&" + Period).Text());
+            Site.Machines(1, "Lathe \"A\"", "North", "");
+            // the model as JSON.parse reads it from the script's string literal
+            var json = Regex.Unescape(Regex.Match(Site.Get("/Search/Index?MachineId=1&" + Period).Text(), "JSON.parse\\('(.*?)'\\);").Groups[1].Value);
+            Assert.Contains("\"StartDate\":\"2024/03/04\",\"StartTime\":\"00:00\",\"EndDate\":\"2024/03/06\"", json);
+            Assert.Contains("\"Lathe \\\"A\\\"\"", json);
         }
 
         [Fact]
