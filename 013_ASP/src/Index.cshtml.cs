@@ -402,7 +402,7 @@ Write(ViewBag.CrtHist);
                 { targets: [ 8], searchable: false, orderData: [ 8, 0] },
                 { targets: [ 9], searchable: false, orderData: [ 9, 0] },
                 { targets: [10], searchable: false, orderData: [10, 0] },
-                { targets: [11], searchable: false, orderData: [10, 0] },
+                { targets: [11], searchable: false, orderData: [11, 0] },
                 { targets: [12], searchable: false, orderable: false   }
             ]
         });

@@ -401,7 +401,7 @@ WriteLiteral(", orderable: false, searchable: false },\r\n                { targ
 "e: false, orderData: [ 8, 0] },\r\n                { targets: [ 9], searchable:" +
 " false, orderData: [ 9, 0] },\r\n                { targets: [10], searchable: f" +
 "alse, orderData: [10, 0] },\r\n                { targets: [11], searchable: fals" +
-"e, orderData: [10, 0] },\r\n                { targets: [12], searchable: false, " +
+"e, orderData: [11, 0] },\r\n                { targets: [12], searchable: false, " +
 "orderable: false   }\r\n            ]\r\n        });\r\n        if (");
 
 
