@@ -721,6 +721,9 @@ namespace ProgramManager.Services
       catch (System.Security.SecurityException)
       {
       }
+      catch (UnauthorizedAccessException)
+      {
+      }
       return treeNodeList;
     }
 
