@@ -773,7 +773,7 @@ namespace ProgramManager.Controllers
                 EnsureNamesWithinRoot(pcRootDirPath, requestForm["pcPath"].ToString(),
                     sendFilesInfo.SelectMany(x => x.type == (int)NCFileType.MultiProgram ? x.programFiles : new List<NCFileInfo> { x }).Select(x => x.name));
 
-                if (pcRootDirPath == "" || !IsUserMachine(machinId))
+                if (pcRootDirPath == "" || !IsAllowed(user => user.AllowedMachineID, machinId))
                 {
                     return Json(SharedString.MsgErrComError);
                 }
@@ -872,7 +872,7 @@ namespace ProgramManager.Controllers
         {
             string returnValue = "";
 
-            if (!IsUserMachine(machineID))
+            if (!IsAllowed(user => user.AllowedMachineID, machineID))
             {
                 return Json(SharedString.MsgErrComError);
             }
@@ -923,9 +923,7 @@ namespace ProgramManager.Controllers
             }
 
             var pCDataFolder = folders?.Find(x => x.C_id == id);
-            var user = GetLoggedInUser();
-            if (pCDataFolder == null || string.IsNullOrEmpty(pCDataFolder.C_folderPath)
-                || (user != null && user.Level != (int)UserLevel.Administrator && !user.AllowedFolderID.Contains(id)))
+            if (pCDataFolder == null || string.IsNullOrEmpty(pCDataFolder.C_folderPath) || !IsAllowed(user => user.AllowedFolderID, id))
             {
                 return "";
             }
@@ -946,10 +944,11 @@ namespace ProgramManager.Controllers
             return user;
         }
 
-        private bool IsUserMachine(int machineID)
+        /// <summary>Whether the user's row names the folder or machine id (an administrator's any; a user without a row is not refused).</summary>
+        private bool IsAllowed(Func<UserManagementViewModel, List<int>> allowedIDs, int id)
         {
             var user = GetLoggedInUser();
-            return user == null || user.Level == (int)UserLevel.Administrator || user.AllowedMachineID.Contains(machineID);
+            return user == null || user.Level == (int)UserLevel.Administrator || allowedIDs(user).Contains(id);
         }
 
         private static string CombineWithinRoot(string rootDirPath, string relativePath)
